@@ -1,0 +1,119 @@
+using System.Data;
+using BralaRia.ClassManager.Model; 
+using BralaRia.ClassManager.DAL;
+namespace BralaRia.ClassManager.BLL
+{
+	/// <summary>
+	/// 配置表
+	/// </summary>
+	public class wap2_games_config_BLL
+	{
+        #region 公共类
+        private static string _InstanceName = "";
+        #endregion
+
+        readonly BralaRia.ClassManager.DAL.wap2_games_config_DAL dal;
+        /// <summary>
+        /// 实例化时获取连接字符串
+        /// </summary>
+        public wap2_games_config_BLL(string InstanceName)
+        {
+            _InstanceName = InstanceName;
+            dal = new BralaRia.ClassManager.DAL.wap2_games_config_DAL(InstanceName);
+        }
+		#region  BasicMethod
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int  Add(BralaRia.ClassManager.Model.wap2_games_config_Model model)
+		{
+			return dal.Add(model);
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BralaRia.ClassManager.Model.wap2_games_config_Model model)
+		{
+			dal.Update(model);
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(long id)
+		{
+			
+			dal.Delete(id);
+		}
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_config_Model GetModel(long id)
+		{
+			
+			return dal.GetModel(id);
+		}
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public BralaRia.ClassManager.Model.wap2_games_config_Model GetModel(string sqlwhere)
+		{
+			
+			return dal.GetModel(sqlwhere);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public int GetListCount(string strWhere)
+		{
+			return dal.GetListCount(strWhere);
+		}
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strWhere,filedOrder);
+		}
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetAllList()
+		{
+			return GetList("");
+		}
+
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public System.Collections.Generic.List<BralaRia.ClassManager.Model.wap2_games_config_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+		{
+            return dal.GetListVo(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+		}
+
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public DataSet GetList(int PageSize,int PageIndex,int OrderType,string strWhere)
+		{
+			return dal.GetList(PageSize,PageIndex,OrderType,strWhere);
+		}
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
+        {
+            return dal.GetList(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+        }
+		#endregion  BasicMethod
+	}
+}

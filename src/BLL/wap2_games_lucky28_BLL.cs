@@ -1,0 +1,114 @@
+using System.Data;
+using BralaRia.ClassManager.ExUtility;
+using BralaRia.ClassManager.Database;
+using System.Data.SqlClient;
+using BralaRia.ClassManager.Model;
+
+namespace BralaRia.ClassManager.BLL
+{
+	/// <summary>
+	/// 业务逻辑类wap2_games_lucky28_BLL 的摘要说明。
+	/// </summary>
+	public class wap2_games_lucky28_BLL
+	{
+        private static string _InstanceName = "";
+		private readonly BralaRia.ClassManager.DAL.wap2_games_lucky28_DAL dal;
+		public wap2_games_lucky28_BLL(string InstanceName)
+		{
+            _InstanceName = InstanceName;
+			dal=new BralaRia.ClassManager.DAL.wap2_games_lucky28_DAL(InstanceName);
+		}
+	
+
+		#region  BasicMethod
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int  Add(BralaRia.ClassManager.Model.wap2_games_lucky28_Model model)
+		{
+			return dal.Add(model);
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BralaRia.ClassManager.Model.wap2_games_lucky28_Model model)
+		{
+			dal.Update(model);
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(long id)
+		{
+			
+			dal.Delete(id);
+		}
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_lucky28_Model GetModel(long id)
+		{
+			
+			return dal.GetModel(id);
+		}
+        public BralaRia.ClassManager.Model.wap2_games_lucky28_Model GetModel(string sql)
+        {
+
+            return dal.GetModel(sql);
+        }
+        /// <summary>
+        /// 获得数据列表总条目数
+        /// </summary>
+        public int GetListCount(string strWhere)
+        {
+            return dal.GetListCount(strWhere);
+        }
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+		/// <summary>
+		/// 获得前几行数据列表
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strWhere,filedOrder);
+		}
+		/// <summary>
+		/// 获得所有数据列表
+		/// </summary>
+		public DataSet GetAllList()
+		{
+			return GetList("");
+		}
+
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public DataSet GetList(int PageSize,int PageIndex,int OrderType,string strWhere)
+		{
+			return dal.GetList(PageSize,PageIndex,OrderType,strWhere);
+		}
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
+        {
+            return dal.GetList(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+        }
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public System.Collections.Generic.List<BralaRia.ClassManager.Model.wap2_games_lucky28_Model> GetListVo(long PageSize,long PageIndex,string strWhere,string ShowFldName,string OrderfldName,long TotalCount,int OrderType)
+		{
+			return dal.GetListVo(PageSize,PageIndex,strWhere,ShowFldName,OrderfldName,TotalCount,OrderType);
+		}
+
+		#endregion  BasicMethod
+	}
+}

@@ -1,0 +1,121 @@
+using System.Data;
+using BralaRia.ClassManager.ExUtility;
+using BralaRia.ClassManager.Database;
+using System.Data.SqlClient;
+using BralaRia.ClassManager.Model;
+
+namespace BralaRia.ClassManager.BLL
+{
+	/// <summary>
+	/// 业务逻辑类wap2_games_waBao_BLL 的摘要说明。
+	/// </summary>
+	public class wap2_games_waBao_BLL
+	{
+        private static string _InstanceName = "";
+		private readonly BralaRia.ClassManager.DAL.wap2_games_waBao_DAL dal;
+		public wap2_games_waBao_BLL(string InstanceName)
+		{
+            _InstanceName = InstanceName;
+			dal=new BralaRia.ClassManager.DAL.wap2_games_waBao_DAL(InstanceName);
+		}
+	
+
+		#region  BasicMethod
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int  Add(BralaRia.ClassManager.Model.wap2_games_waBao_Model model)
+		{
+			return dal.Add(model);
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BralaRia.ClassManager.Model.wap2_games_waBao_Model model)
+		{
+			dal.Update(model);
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(long siteid,long id)
+		{
+			
+			dal.Delete(siteid,id);
+		}
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_waBao_Model GetModel(long siteid,long id)
+		{
+			
+			return dal.GetModel(siteid,id);
+		}
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_waBao_Model GetModel(string strWhere)
+		{
+			return dal.GetModel(strWhere);
+		}
+		/// <summary>
+		/// 获得数据列表总条目数
+		/// </summary>
+		public int GetListCount(string strWhere)
+		{
+			return dal.GetListCount(strWhere);
+		}
+		public long GetPassTime(string siteid)
+		{
+			return dal.GetPassTime(siteid);
+		}
+		public long GetPassCount(string siteid)
+		{
+			return dal.GetPassCount(siteid);
+		}
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+        public System.Data.DataSet GetList(int Top, string strWhere, string filedOrder)
+		{
+			return dal.GetList(Top,strWhere,filedOrder);
+		}
+		/// <summary>
+		/// 获得所有数据列表
+		/// </summary>
+		public DataSet GetAllList()
+		{
+			return GetList("");
+		}
+
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public DataSet GetList(int PageSize,int PageIndex,int OrderType,string strWhere)
+		{
+			return dal.GetList(PageSize,PageIndex,OrderType,strWhere);
+		}
+        /// <summary>
+        /// 分页获取数据列表
+        /// </summary>
+        public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
+        {
+            return dal.GetList(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+        }
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary>
+		public System.Collections.Generic.List<BralaRia.ClassManager.Model.wap2_games_waBao_Model> GetListVo(long PageSize,long PageIndex,string strWhere,string ShowFldName,string OrderfldName,long TotalCount,int OrderType)
+		{
+			return dal.GetListVo(PageSize,PageIndex,strWhere,ShowFldName,OrderfldName,TotalCount,OrderType);
+		}
+
+		#endregion  BasicMethod
+	}
+}

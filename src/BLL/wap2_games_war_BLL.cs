@@ -1,0 +1,110 @@
+using System.Data;
+using System.Collections.Generic;
+using BralaRia.ClassManager.DAL;
+using BralaRia.ClassManager.ExUtility;
+namespace BralaRia.ClassManager.BLL
+{
+	/// <summary>
+	/// wap2_games_war_BLL 的摘要说明。
+	/// </summary>
+	public class wap2_games_war_BLL
+	{
+		private readonly BralaRia.ClassManager.DAL.wap2_games_war_DAL dal;
+        private static string _InstanceName = "";
+
+		public wap2_games_war_BLL(string InstanceName)
+		{
+            _InstanceName = InstanceName;
+			dal = new BralaRia.ClassManager.DAL.wap2_games_war_DAL(InstanceName);
+		}
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public int Add(BralaRia.ClassManager.Model.wap2_games_war_Model model)
+        {
+            return dal.Add(model);
+        }
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+		public void  Update(BralaRia.ClassManager.Model.wap2_games_war_Model model)
+		{
+			dal.Update(model);
+		}
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+		public void  Delete(long id)
+		{
+			
+			dal.Delete(id);
+		}
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_war_Model GetModel(long id)
+		{
+			
+			return dal.GetModel(id);
+		}
+	    /// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_war_Model GetModel(string sql)
+		{
+            return dal.GetModel(sql);
+		}
+        /// <summary>
+        /// 获得记录总数
+        /// </summary>
+		public int  GetListCount(string strWhere)
+		{
+			return dal.GetListCount(strWhere);
+		}
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			return dal.GetList(Top,strWhere,filedOrder);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetAllList()
+		{
+			return GetList("");
+		}
+		/// <summary>
+		/// 获得查询分页数据
+		/// </summary>
+		public DataSet GetList(int PageSize,int PageIndex,int OrderType,string strWhere)
+		{
+			return dal.GetList(PageSize,PageIndex,OrderType,strWhere);
+		}
+
+		/// <summary>
+		/// 获得指定详细查询分页数据
+		/// </summary>
+		public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
+		{
+		    return dal.GetList(PageSize,PageIndex,strWhere,ShowFldName,OrderfldName,TotalCount,OrderType);
+		}
+		/// <summary>
+		/// 获得查询分页数据
+		/// </summary>
+		public List<BralaRia.ClassManager.Model.wap2_games_war_Model> GetListVo(long PageSize,long PageIndex,string strWhere,string ShowFldName,string OrderfldName,long TotalCount,int OrderType)
+		{
+			return dal.GetListVo(PageSize,PageIndex,strWhere,ShowFldName,OrderfldName,TotalCount,OrderType);
+		}
+	}
+}

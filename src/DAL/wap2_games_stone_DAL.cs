@@ -1,0 +1,395 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Data.SqlClient;
+using BralaRia.ClassManager.ExUtility;
+using BralaRia.ClassManager.Model;
+using System.Collections.Generic;
+namespace BralaRia.ClassManager.DAL
+{
+	/// <summary>
+	/// 数据访问类:wap2_games_stone
+	/// </summary>
+	public class wap2_games_stone_DAL
+	{
+		private string _InstanceName = "ralnedexWAP_Check";
+		private string _ConnStr =  "";
+		public wap2_games_stone_DAL(string InstanceName)
+		{
+		  _InstanceName = InstanceName;
+		  _ConnStr = PubConstant.GetConnectionString(_InstanceName);
+		}		
+		#region  BasicMethod
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int Add(wap2_games_stone_Model model)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("insert into wap2_games_stone(");
+			strSql.Append("siteid,userid,nickName,myMoney,myStone,state,winUserid,winNickname,winStone,winTime,addtime,HangBiaoShi)");
+			strSql.Append(" values (");
+			strSql.Append("@siteid,@userid,@nickName,@myMoney,@myStone,@state,@winUserid,@winNickname,@winStone,@winTime,@addtime,@HangBiaoShi)");
+			strSql.Append(";select @@IDENTITY");
+			SqlParameter[] parameters = {
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@userid", SqlDbType.BigInt),
+					new SqlParameter("@nickName", SqlDbType.NVarChar),
+					new SqlParameter("@myMoney", SqlDbType.BigInt),
+					new SqlParameter("@myStone", SqlDbType.Int),
+					new SqlParameter("@state", SqlDbType.Int),
+					new SqlParameter("@winUserid", SqlDbType.BigInt),
+					new SqlParameter("@winNickname", SqlDbType.NVarChar),
+					new SqlParameter("@winStone", SqlDbType.Int),
+					new SqlParameter("@winTime", SqlDbType.DateTime),
+					new SqlParameter("@addtime", SqlDbType.DateTime),
+					new SqlParameter("@HangBiaoShi", SqlDbType.Int)};
+			parameters[0].Value = model.siteid;
+			parameters[1].Value = model.userid;
+			parameters[2].Value = model.nickName;
+			parameters[3].Value = model.myMoney;
+			parameters[4].Value = model.myStone;
+			parameters[5].Value = model.state;
+			parameters[6].Value = model.winUserid;
+			parameters[7].Value = model.winNickname;
+			parameters[8].Value = model.winStone;
+			parameters[9].Value = model.winTime;
+			parameters[10].Value = model.addtime;
+			parameters[11].Value = model.HangBiaoShi;
+
+			object obj = DbHelperSQL.ExecuteScalar(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
+			if (obj == null)
+			{
+				return 1;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(wap2_games_stone_Model model)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("update wap2_games_stone set ");
+			strSql.Append("siteid=@siteid,");
+			strSql.Append("userid=@userid,");
+			strSql.Append("nickName=@nickName,");
+			strSql.Append("myMoney=@myMoney,");
+			strSql.Append("myStone=@myStone,");
+			strSql.Append("state=@state,");
+			strSql.Append("winUserid=@winUserid,");
+			strSql.Append("winNickname=@winNickname,");
+			strSql.Append("winStone=@winStone,");
+			strSql.Append("winTime=@winTime,");
+			strSql.Append("addtime=@addtime,");
+			strSql.Append("HangBiaoShi=@HangBiaoShi");
+			strSql.Append(" where id=@id  ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.BigInt),
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@userid", SqlDbType.BigInt),
+					new SqlParameter("@nickName", SqlDbType.NVarChar),
+					new SqlParameter("@myMoney", SqlDbType.BigInt),
+					new SqlParameter("@myStone", SqlDbType.Int),
+					new SqlParameter("@state", SqlDbType.Int),
+					new SqlParameter("@winUserid", SqlDbType.BigInt),
+					new SqlParameter("@winNickname", SqlDbType.NVarChar),
+					new SqlParameter("@winStone", SqlDbType.Int),
+					new SqlParameter("@winTime", SqlDbType.DateTime),
+					new SqlParameter("@addtime", SqlDbType.DateTime),
+					new SqlParameter("@HangBiaoShi", SqlDbType.Int)};
+			parameters[0].Value = model.id;
+			parameters[1].Value = model.siteid;
+			parameters[2].Value = model.userid;
+			parameters[3].Value = model.nickName;
+			parameters[4].Value = model.myMoney;
+			parameters[5].Value = model.myStone;
+			parameters[6].Value = model.state;
+			parameters[7].Value = model.winUserid;
+			parameters[8].Value = model.winNickname;
+			parameters[9].Value = model.winStone;
+			parameters[10].Value = model.winTime;
+			parameters[11].Value = model.addtime;
+			parameters[12].Value = model.HangBiaoShi;
+
+			DbHelperSQL.ExecuteNonQuery(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
+		}
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(long id)
+		{
+			
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete from wap2_games_stone ");
+			strSql.Append(" where id=@id ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.BigInt)		};
+			parameters[0].Value = id;
+
+			DbHelperSQL.ExecuteNonQuery(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
+		}
+
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public wap2_games_stone_Model GetModel(long id)
+		{
+			
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select  top 1 id,siteid,userid,nickName,myMoney,myStone,state,winUserid,winNickname,winStone,winTime,addtime,HangBiaoShi from wap2_games_stone ");
+			strSql.Append(" where id=@id ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.BigInt)			};
+			parameters[0].Value = id;
+
+			wap2_games_stone_Model model=new wap2_games_stone_Model();
+			DataSet ds=DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
+			if(ds.Tables[0].Rows.Count>0)
+			{
+												if(ds.Tables[0].Rows[0]["id"].ToString()!="")
+				{
+					model.id=long.Parse(ds.Tables[0].Rows[0]["id"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["siteid"].ToString()!="")
+				{
+					model.siteid=long.Parse(ds.Tables[0].Rows[0]["siteid"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["userid"].ToString()!="")
+				{
+					model.userid=long.Parse(ds.Tables[0].Rows[0]["userid"].ToString());
+				}
+				model.nickName=ds.Tables[0].Rows[0]["nickName"].ToString();
+				if(ds.Tables[0].Rows[0]["myMoney"].ToString()!="")
+				{
+					model.myMoney=long.Parse(ds.Tables[0].Rows[0]["myMoney"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["myStone"].ToString()!="")
+				{
+					model.myStone=long.Parse(ds.Tables[0].Rows[0]["myStone"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["state"].ToString()!="")
+				{
+					model.state=long.Parse(ds.Tables[0].Rows[0]["state"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["winUserid"].ToString()!="")
+				{
+					model.winUserid=long.Parse(ds.Tables[0].Rows[0]["winUserid"].ToString());
+				}
+				model.winNickname=ds.Tables[0].Rows[0]["winNickname"].ToString();
+				if(ds.Tables[0].Rows[0]["winStone"].ToString()!="")
+				{
+					model.winStone=long.Parse(ds.Tables[0].Rows[0]["winStone"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["winTime"].ToString()!="")
+				{
+					model.winTime=DateTime.Parse(ds.Tables[0].Rows[0]["winTime"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["addtime"].ToString()!="")
+				{
+					model.addtime=DateTime.Parse(ds.Tables[0].Rows[0]["addtime"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString()!="")
+				{
+					model.HangBiaoShi=long.Parse(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString());
+				}
+				return model;
+			}
+			else
+			{
+				return null;
+			}
+		}
+		/// <summary>
+		/// 获得数据总数
+		/// </summary>
+		public int GetListCount(string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+            strSql.Append("select count(*)");
+			strSql.Append(" FROM wap2_games_stone ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+
+            return int.Parse(DbHelperSQL.ExecuteScalar(_ConnStr, CommandType.Text, strSql.ToString()).ToString());
+		}
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select id,siteid,userid,nickName,myMoney,myStone,state,winUserid,winNickname,winStone,winTime,addtime,HangBiaoShi ");
+			strSql.Append(" FROM wap2_games_stone ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text,strSql.ToString());
+		}
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select ");
+			if(Top>0)
+			{
+				strSql.Append(" top "+Top.ToString());
+			}
+			strSql.Append(" id,siteid,userid,nickName,myMoney,myStone,state,winUserid,winNickname,winStone,winTime,addtime,HangBiaoShi ");
+			strSql.Append(" FROM wap2_games_stone ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			if(filedOrder.Trim()!="")
+			{
+				strSql.Append(" order by " + filedOrder);
+			}
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text,strSql.ToString());
+		}
+
+		/// <summary>
+		/// 分页获取数据列表
+		/// </summary> 
+        public DataSet GetList(int PageSize, int PageIndex, int OrderType, string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+            strSql.Append("exec UP_GetRecordByPage @tblName,@fldName,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+			SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+			parameters[0].Value = "wap2_games_stone";
+			parameters[1].Value = "hangbiaoshi";
+			parameters[2].Value = PageSize;
+			parameters[3].Value = PageIndex;
+			parameters[4].Value = 0;
+			parameters[5].Value = OrderType;
+			parameters[6].Value = strWhere;	
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
+		}
+        public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+            SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+                    new SqlParameter("@OrderfldName", SqlDbType.VarChar),
+                    new SqlParameter("@StatfldName", SqlDbType.VarChar),
+                    new SqlParameter("@TotalCount", SqlDbType.Int),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+            parameters[0].Value = "wap2_games_stone";
+            parameters[1].Value = ShowFldName;
+            parameters[2].Value = OrderfldName;
+            parameters[3].Value = "";
+            parameters[4].Value = TotalCount;
+            parameters[5].Value = PageSize;
+            parameters[6].Value = PageIndex;
+            parameters[7].Value = 0;
+            parameters[8].Value = OrderType;
+            parameters[9].Value = strWhere;
+            return DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+        }
+
+        public List<wap2_games_stone_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+        {
+            StringBuilder strSql = new StringBuilder();
+            List<wap2_games_stone_Model> ListVo = new List<wap2_games_stone_Model>();
+            strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+            SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+                    new SqlParameter("@OrderfldName", SqlDbType.VarChar),
+                    new SqlParameter("@StatfldName", SqlDbType.VarChar),
+                    new SqlParameter("@TotalCount", SqlDbType.Int),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+            parameters[0].Value = "wap2_games_stone";
+            parameters[1].Value = ShowFldName;
+            parameters[2].Value = OrderfldName;
+            parameters[3].Value = "";
+            parameters[4].Value = TotalCount;
+            parameters[5].Value = PageSize;
+            parameters[6].Value = PageIndex;
+            parameters[7].Value = 0;
+            parameters[8].Value = OrderType;
+            parameters[9].Value = strWhere;
+            DataSet DS = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+            if ((DS == null) || (DS.Tables.Count <= 0) || (DS.Tables[0].Rows.Count <= 0)) return null;
+            foreach (DataRow dr in DS.Tables[0].Rows)
+            {
+                wap2_games_stone_Model Vo = new wap2_games_stone_Model();
+                                    if(dr["id"].ToString()!="")
+                {
+                    Vo.id=long.Parse(dr["id"].ToString());
+                }
+                if(dr["siteid"].ToString()!="")
+                {
+                    Vo.siteid=long.Parse(dr["siteid"].ToString());
+                }
+                if(dr["userid"].ToString()!="")
+                {
+                    Vo.userid=long.Parse(dr["userid"].ToString());
+                }
+                Vo.nickName=dr["nickName"].ToString();
+                if(dr["myMoney"].ToString()!="")
+                {
+                    Vo.myMoney=long.Parse(dr["myMoney"].ToString());
+                }
+                if(dr["myStone"].ToString()!="")
+                {
+                    Vo.myStone=long.Parse(dr["myStone"].ToString());
+                }
+                if(dr["state"].ToString()!="")
+                {
+                    Vo.state=long.Parse(dr["state"].ToString());
+                }
+                if(dr["winUserid"].ToString()!="")
+                {
+                    Vo.winUserid=long.Parse(dr["winUserid"].ToString());
+                }
+                Vo.winNickname=dr["winNickname"].ToString();
+                if(dr["winStone"].ToString()!="")
+                {
+                    Vo.winStone=long.Parse(dr["winStone"].ToString());
+                }
+                if(dr["winTime"].ToString()!="")
+                {
+                    Vo.winTime=DateTime.Parse(dr["winTime"].ToString());
+                }
+                if(dr["addtime"].ToString()!="")
+                {
+                    Vo.addtime=DateTime.Parse(dr["addtime"].ToString());
+                }
+                if(dr["HangBiaoShi"].ToString()!="")
+                {
+                    Vo.HangBiaoShi=long.Parse(dr["HangBiaoShi"].ToString());
+                }
+                ListVo.Add(Vo);
+            }
+            return ListVo;
+        }
+		#endregion  BasicMethod
+	}
+}

@@ -1,0 +1,532 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using System.Data.SqlClient;
+using BralaRia.ClassManager.ExUtility;
+namespace BralaRia.ClassManager.DAL
+{
+    /// <summary>
+	/// 数据访问类:wap2_games_waBao_bet
+	/// </summary>
+	public class wap2_games_waBao_bet_DAL
+	{
+		private string _InstanceName = "ralnedexWAP_Check"; 
+		private string _ConnStr = "";
+		public wap2_games_waBao_bet_DAL(string InstanceName)
+		{
+		    _InstanceName = InstanceName;
+		    _ConnStr = PubConstant.GetConnectionString(_InstanceName);
+		}
+        #region  BasicMethod
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int Add(BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("insert into wap2_games_waBao_bet(");
+			strSql.Append("siteid,bookid,years,peroid,userid,nickname,types,types_content,num,betTime,betMoney,GetMoney,state,attribute,HangBiaoShi)");
+			strSql.Append(" values (");
+			strSql.Append("@siteid,@bookid,@years,@peroid,@userid,@nickname,@types,@types_content,@num,@betTime,@betMoney,@GetMoney,@state,@attribute,@HangBiaoShi)");
+			strSql.Append(";select @@IDENTITY");
+			SqlParameter[] parameters = {
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@bookid", SqlDbType.BigInt),
+					new SqlParameter("@years", SqlDbType.NVarChar),
+					new SqlParameter("@peroid", SqlDbType.BigInt),
+					new SqlParameter("@userid", SqlDbType.BigInt),
+					new SqlParameter("@nickname", SqlDbType.NVarChar),
+					new SqlParameter("@types", SqlDbType.Int),
+					new SqlParameter("@types_content", SqlDbType.NVarChar),
+					new SqlParameter("@num", SqlDbType.BigInt),
+					new SqlParameter("@betTime", SqlDbType.DateTime),
+					new SqlParameter("@betMoney", SqlDbType.BigInt),
+					new SqlParameter("@GetMoney", SqlDbType.BigInt),
+					new SqlParameter("@state", SqlDbType.Int),
+					new SqlParameter("@attribute", SqlDbType.Int),
+					new SqlParameter("@HangBiaoShi", SqlDbType.Int)};
+			parameters[0].Value = model.siteid;
+			parameters[1].Value = model.bookid;
+			parameters[2].Value = model.years;
+			parameters[3].Value = model.peroid;
+			parameters[4].Value = model.userid;
+			parameters[5].Value = model.nickname;
+			parameters[6].Value = model.types;
+			parameters[7].Value = model.types_content;
+			parameters[8].Value = model.num;
+			parameters[9].Value = model.betTime;
+			parameters[10].Value = model.betMoney;
+			parameters[11].Value = model.GetMoney;
+			parameters[12].Value = model.state;
+			parameters[13].Value = model.attribute;
+			parameters[14].Value = model.HangBiaoShi;
+
+			object obj = DbHelperSQL.ExecuteScalar(_ConnStr,CommandType.Text, strSql.ToString(),parameters);
+			if (obj == null)
+			{
+				return 1;
+			}
+			else
+			{
+				return Convert.ToInt32(obj);
+			}
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("update wap2_games_waBao_bet set ");
+			strSql.Append("bookid=@bookid,");
+			strSql.Append("years=@years,");
+			strSql.Append("peroid=@peroid,");
+			strSql.Append("userid=@userid,");
+			strSql.Append("nickname=@nickname,");
+			strSql.Append("types=@types,");
+			strSql.Append("types_content=@types_content,");
+			strSql.Append("num=@num,");
+			strSql.Append("betTime=@betTime,");
+			strSql.Append("betMoney=@betMoney,");
+			strSql.Append("GetMoney=@GetMoney,");
+			strSql.Append("state=@state,");
+			strSql.Append("attribute=@attribute,");
+			strSql.Append("HangBiaoShi=@HangBiaoShi");
+			strSql.Append(" where siteid=@siteid and id=@id  ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.BigInt),
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@bookid", SqlDbType.BigInt),
+					new SqlParameter("@years", SqlDbType.NVarChar),
+					new SqlParameter("@peroid", SqlDbType.BigInt),
+					new SqlParameter("@userid", SqlDbType.BigInt),
+					new SqlParameter("@nickname", SqlDbType.NVarChar),
+					new SqlParameter("@types", SqlDbType.Int),
+					new SqlParameter("@types_content", SqlDbType.NVarChar),
+					new SqlParameter("@num", SqlDbType.BigInt),
+					new SqlParameter("@betTime", SqlDbType.DateTime),
+					new SqlParameter("@betMoney", SqlDbType.BigInt),
+					new SqlParameter("@GetMoney", SqlDbType.BigInt),
+					new SqlParameter("@state", SqlDbType.Int),
+					new SqlParameter("@attribute", SqlDbType.Int),
+					new SqlParameter("@HangBiaoShi", SqlDbType.Int)};
+			parameters[0].Value = model.id;
+			parameters[1].Value = model.siteid;
+			parameters[2].Value = model.bookid;
+			parameters[3].Value = model.years;
+			parameters[4].Value = model.peroid;
+			parameters[5].Value = model.userid;
+			parameters[6].Value = model.nickname;
+			parameters[7].Value = model.types;
+			parameters[8].Value = model.types_content;
+			parameters[9].Value = model.num;
+			parameters[10].Value = model.betTime;
+			parameters[11].Value = model.betMoney;
+			parameters[12].Value = model.GetMoney;
+			parameters[13].Value = model.state;
+			parameters[14].Value = model.attribute;
+			parameters[15].Value = model.HangBiaoShi;
+
+			DbHelperSQL.ExecuteNonQuery(_ConnStr,CommandType.Text, strSql.ToString(),parameters);
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(long siteid,long id)
+		{
+			
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete from wap2_games_waBao_bet ");
+			strSql.Append(" where siteid=@siteid and id=@id ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@id", SqlDbType.BigInt)};
+			parameters[0].Value = siteid;
+			parameters[1].Value = id;
+
+			DbHelperSQL.ExecuteNonQuery(_ConnStr,CommandType.Text, strSql.ToString(),parameters);
+		}
+				
+
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model GetModel(long siteid,long id)
+		{
+			
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select  top 1 id,siteid,bookid,years,peroid,userid,nickname,types,types_content,num,betTime,betMoney,GetMoney,state,attribute,HangBiaoShi from wap2_games_waBao_bet ");
+			strSql.Append(" where siteid=@siteid and id=@id ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@siteid", SqlDbType.BigInt),
+					new SqlParameter("@id", SqlDbType.BigInt)			};
+			parameters[0].Value = siteid;
+			parameters[1].Value = id;
+
+			BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model=new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+			DataSet ds=DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text, strSql.ToString(),parameters);
+			if(ds.Tables[0].Rows.Count>0)
+			{
+				
+if(ds.Tables[0].Rows[0]["id"].ToString()!="")
+{
+	model.id=long.Parse(ds.Tables[0].Rows[0]["id"].ToString());
+}
+if(ds.Tables[0].Rows[0]["siteid"].ToString()!="")
+{
+	model.siteid=long.Parse(ds.Tables[0].Rows[0]["siteid"].ToString());
+}
+if(ds.Tables[0].Rows[0]["bookid"].ToString()!="")
+{
+	model.bookid=long.Parse(ds.Tables[0].Rows[0]["bookid"].ToString());
+}
+model.years=ds.Tables[0].Rows[0]["years"].ToString();
+if(ds.Tables[0].Rows[0]["peroid"].ToString()!="")
+{
+	model.peroid=long.Parse(ds.Tables[0].Rows[0]["peroid"].ToString());
+}
+if(ds.Tables[0].Rows[0]["userid"].ToString()!="")
+{
+	model.userid=long.Parse(ds.Tables[0].Rows[0]["userid"].ToString());
+}
+model.nickname=ds.Tables[0].Rows[0]["nickname"].ToString();
+if(ds.Tables[0].Rows[0]["types"].ToString()!="")
+{
+	model.types=long.Parse(ds.Tables[0].Rows[0]["types"].ToString());
+}
+model.types_content=ds.Tables[0].Rows[0]["types_content"].ToString();
+if(ds.Tables[0].Rows[0]["num"].ToString()!="")
+{
+	model.num=long.Parse(ds.Tables[0].Rows[0]["num"].ToString());
+}
+if(ds.Tables[0].Rows[0]["betTime"].ToString()!="")
+{
+	model.betTime=DateTime.Parse(ds.Tables[0].Rows[0]["betTime"].ToString());
+}
+if(ds.Tables[0].Rows[0]["betMoney"].ToString()!="")
+{
+	model.betMoney=long.Parse(ds.Tables[0].Rows[0]["betMoney"].ToString());
+}
+if(ds.Tables[0].Rows[0]["GetMoney"].ToString()!="")
+{
+	model.GetMoney=long.Parse(ds.Tables[0].Rows[0]["GetMoney"].ToString());
+}
+if(ds.Tables[0].Rows[0]["state"].ToString()!="")
+{
+	model.state=long.Parse(ds.Tables[0].Rows[0]["state"].ToString());
+}
+if(ds.Tables[0].Rows[0]["attribute"].ToString()!="")
+{
+	model.attribute=long.Parse(ds.Tables[0].Rows[0]["attribute"].ToString());
+}
+if(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString()!="")
+{
+	model.HangBiaoShi=long.Parse(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString());
+}
+				return model;
+			}
+			else
+			{
+				return null;
+			}
+		}
+		/// <summary>
+		/// 得到记录总数
+		/// </summary>
+		public int GetListCount(string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select count(*)");
+			strSql.Append(" FROM wap2_games_waBao_bet ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			return int.Parse(DbHelperSQL.ExecuteScalar(_ConnStr,CommandType.Text, strSql.ToString()).ToString());
+		}
+        public long GetListCount_Money(string strWhere)
+        {
+            long count = 0;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select sum(betMoney*num) as id");
+            strSql.Append(" FROM wap2_games_wabao_bet ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            DataSet ds= DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString());
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    if (row["id"].ToString() != "")
+                    {
+                        count = long.Parse(row["id"].ToString());
+                    }
+
+                }
+            else return 0;
+            return count;
+        }
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select id,siteid,bookid,years,peroid,userid,nickname,types,types_content,num,betTime,betMoney,GetMoney,state,attribute,HangBiaoShi ");
+			strSql.Append(" FROM wap2_games_waBao_bet ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text, strSql.ToString());
+		}
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("select ");
+			if(Top>0)
+			{
+				strSql.Append(" top "+Top.ToString());
+			}
+			strSql.Append(" id,siteid,bookid,years,peroid,userid,nickname,types,types_content,num,betTime,betMoney,GetMoney,state,attribute,HangBiaoShi ");
+			strSql.Append(" FROM wap2_games_waBao_bet ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
+			if(filedOrder.Trim()!="")
+			{
+				strSql.Append(" order by " + filedOrder);
+			}
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text, strSql.ToString());
+		}
+		/// <summary>
+		/// 分页获取数据列表【自带计算总数据条选功能】
+		/// </summary>
+		public DataSet GetList(int PageSize,int PageIndex,int OrderType,string strWhere)
+		{
+			StringBuilder strSql=new StringBuilder();
+            strSql.Append("exec UP_GetRecordByPage @tblName,@fldName,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+			SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+			parameters[0].Value = "wap2_games_waBao_bet";
+            parameters[1].Value = "hangbiaoshi";
+			parameters[2].Value = PageSize;
+			parameters[3].Value = PageIndex;
+			parameters[4].Value = 0;
+			parameters[5].Value = OrderType;
+			parameters[6].Value = strWhere;	
+			return DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text, strSql.ToString(),parameters);
+		}
+        public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName,int TotalCount, int OrderType)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+            SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+                    new SqlParameter("@OrderfldName", SqlDbType.VarChar),
+					new SqlParameter("@StatfldName", SqlDbType.VarChar),
+					new SqlParameter("@TotalCount", SqlDbType.Int),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+            parameters[0].Value = "wap2_games_waBao_bet";
+            parameters[1].Value = ShowFldName;
+            parameters[2].Value = OrderfldName;
+            parameters[3].Value = "";
+            parameters[4].Value = TotalCount;
+            parameters[5].Value = PageSize;
+            parameters[6].Value = PageIndex;
+            parameters[7].Value = 0;
+            parameters[8].Value = OrderType;
+            parameters[9].Value = strWhere;
+            return DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+        }
+
+		#endregion  BasicMethod
+        #region  ExtensionMethod
+        #region  ExtensionMethod2
+
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> GetListVo_ALL(string strWhere)
+        {
+            StringBuilder strSql = new StringBuilder();
+            List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> vos = new List<Model.wap2_games_waBao_bet_Model>();
+            strSql.Append("select * from wap2_games_waBao_bet where ");
+            strSql.Append(strWhere);
+            SqlParameter[] parameters = {
+					};
+
+            DataSet ds = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+            BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+                    if (row["id"].ToString() != "")
+                    {
+                        model.id = long.Parse(row["id"].ToString());
+                    }
+                    if (row["siteid"].ToString() != "")
+                    {
+                        model.siteid = long.Parse(row["siteid"].ToString());
+                    }
+                    if (row["bookid"].ToString() != "")
+                    {
+                        model.bookid = long.Parse(row["bookid"].ToString());
+                    }
+                    model.years = row["years"].ToString();
+                    model.peroid = long.Parse(row["peroid"].ToString());
+                    model.userid = long.Parse(row["userid"].ToString());
+                    model.nickname = row["nickname"].ToString();
+                    model.types = long.Parse(row["types"].ToString());
+                    model.types_content = row["types_content"].ToString();
+                    model.num = long.Parse(row["num"].ToString());
+                    model.betTime = DateTime.Parse(row["betTime"].ToString());
+                    model.betMoney = long.Parse(row["betMoney"].ToString());
+                    model.GetMoney = long.Parse(row["GetMoney"].ToString());
+                    model.state = long.Parse(row["state"].ToString());
+                    model.attribute = long.Parse(row["attribute"].ToString());
+                    vos.Add(model);
+                }
+            else return null;
+            return vos;
+        }
+        /// <summary>
+        /// 分页获取数据列表【自带计算总数据条选功能】
+        /// </summary>
+        public List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> GetListVo_Win(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+        {
+            StringBuilder strSql = new StringBuilder();
+            List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> vos = new List<Model.wap2_games_waBao_bet_Model>();
+            strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+            SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+                    new SqlParameter("@OrderfldName", SqlDbType.VarChar),
+					new SqlParameter("@StatfldName", SqlDbType.VarChar),
+					new SqlParameter("@TotalCount", SqlDbType.Int),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+            parameters[0].Value = "wap2_games_waBao_win_view";
+            parameters[1].Value = ShowFldName;
+            parameters[2].Value = OrderfldName;
+            parameters[3].Value = "";
+            parameters[4].Value = TotalCount;
+            parameters[5].Value = PageSize;
+            parameters[6].Value = PageIndex;
+            parameters[7].Value = 0;
+            parameters[8].Value = OrderType;
+            parameters[9].Value = strWhere;
+
+            DataSet ds = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+            BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+                    if (row["siteid"].ToString() != "")
+                    {
+                        model.siteid = long.Parse(row["siteid"].ToString());
+                    }
+                    model.types = long.Parse(row["types"].ToString());
+                    model.num = long.Parse(row["num"].ToString());
+                    model.attribute = long.Parse(row["attribute"].ToString());
+                    model.idname = row["idname"].ToString();
+                    model.nickname = row["nickname"].ToString();
+                    vos.Add(model);
+                }
+            else return null;
+            return vos;
+        }
+
+        /// <summary>
+        /// 分页获取数据列表【自带计算总数据条选功能】
+        /// </summary>
+        public List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+        {
+            StringBuilder strSql = new StringBuilder();
+            List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> vos = new List<Model.wap2_games_waBao_bet_Model>();
+            strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
+            SqlParameter[] parameters = {
+					new SqlParameter("@tblName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar),
+                    new SqlParameter("@OrderfldName", SqlDbType.VarChar),
+					new SqlParameter("@StatfldName", SqlDbType.VarChar),
+					new SqlParameter("@TotalCount", SqlDbType.Int),
+					new SqlParameter("@PageSize", SqlDbType.Int),
+					new SqlParameter("@PageIndex", SqlDbType.Int),
+					new SqlParameter("@IsReCount", SqlDbType.Int),
+					new SqlParameter("@OrderType", SqlDbType.Bit),
+					new SqlParameter("@strWhere", SqlDbType.VarChar)};
+            parameters[0].Value = "wap2_games_waBao_bet";
+            parameters[1].Value = ShowFldName;
+            parameters[2].Value = OrderfldName;
+            parameters[3].Value = "";
+            parameters[4].Value = TotalCount;
+            parameters[5].Value = PageSize;
+            parameters[6].Value = PageIndex;
+            parameters[7].Value = 0;
+            parameters[8].Value = OrderType;
+            parameters[9].Value = strWhere;
+
+            DataSet ds = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+            BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    model = new BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model();
+                    if (row["id"].ToString() != "")
+                    {
+                        model.id = long.Parse(row["id"].ToString());
+                    }
+                    if (row["siteid"].ToString() != "")
+                    {
+                        model.siteid = long.Parse(row["siteid"].ToString());
+                    }
+                    if (row["bookid"].ToString() != "")
+                    {
+                        model.bookid = long.Parse(row["bookid"].ToString());
+                    }
+                    model.years = row["years"].ToString();
+                    model.peroid = long.Parse(row["peroid"].ToString());
+                    model.userid = long.Parse(row["userid"].ToString());
+                    model.nickname = row["nickname"].ToString();
+                    model.types = long.Parse(row["types"].ToString());
+                    model.types_content = row["types_content"].ToString();
+                    model.num = long.Parse(row["num"].ToString());
+                    model.betTime = DateTime.Parse(row["betTime"].ToString());
+                    model.betMoney = long.Parse(row["betMoney"].ToString());
+                    model.GetMoney = long.Parse(row["GetMoney"].ToString());
+                    model.state = long.Parse(row["state"].ToString());
+                    model.attribute = long.Parse(row["attribute"].ToString());
+                    vos.Add(model);
+                }
+            else return null;
+            return vos;
+        }
+        #endregion  ExtensionMethod2
+        #endregion  ExtensionMethod
+	}
+}
