@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using BralaRia.ClassManager.Common;
 using BralaRia.ClassManager.Model;
 using BralaRia.ClassManager.DAL;
 namespace BralaRia.ClassManager.BLL

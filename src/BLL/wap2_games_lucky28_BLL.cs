@@ -1,6 +1,5 @@
 using System.Data;
 using BralaRia.ClassManager.ExUtility;
-using BralaRia.ClassManager.Database;
 using System.Data.SqlClient;
 using BralaRia.ClassManager.Model;
 

@@ -1,5 +1,4 @@
 using System.Data;
-using BralaRia.ClassManager.Common;
 using BralaRia.ClassManager.Model;
 using BralaRia.ClassManager.DAL;
 namespace BralaRia.ClassManager.BLL

@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using BralaRia.ClassManager.ExUtility;
-using BralaRia.ClassManager.IBase;
 using BralaRia.ClassManager.Model;
 
 

@@ -16,7 +16,7 @@ namespace BralaRia.ClassManager.DAL
         public wap2_games_horseUser_DAL(string InstanceName)
         {
             _InstanceName = InstanceName;
-            _ConnStr = BralaRia.ClassManager.PubConstant.GetConnectionString(_InstanceName);
+            _ConnStr = PubConstant.GetConnectionString(_InstanceName);
         }
 
 		#region  BasicMethod

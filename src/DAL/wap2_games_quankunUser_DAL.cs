@@ -35,10 +35,10 @@ namespace BralaRia.ClassManager.DAL
 			SqlParameter[] parameters = {
 					new SqlParameter("@siteid", SqlDbType.BigInt),
 					new SqlParameter("@userid", SqlDbType.BigInt),
-					new SqlParameter("@nickname", SqlDbType.NVarChar),
+					new SqlParameter("@nickname", SqlDbType.NVarChar,50),
 					new SqlParameter("@periodID", SqlDbType.BigInt),
 					new SqlParameter("@types", SqlDbType.Int),
-					new SqlParameter("@typesName", SqlDbType.NVarChar),
+					new SqlParameter("@typesName", SqlDbType.NVarChar,100),
 					new SqlParameter("@myMoney", SqlDbType.BigInt),
 					new SqlParameter("@getMoney", SqlDbType.BigInt),
 					new SqlParameter("@state", SqlDbType.Int),
@@ -88,10 +88,10 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@id", SqlDbType.BigInt),
 					new SqlParameter("@siteid", SqlDbType.BigInt),
 					new SqlParameter("@userid", SqlDbType.BigInt),
-					new SqlParameter("@nickname", SqlDbType.NVarChar),
+					new SqlParameter("@nickname", SqlDbType.NVarChar,50),
 					new SqlParameter("@periodID", SqlDbType.BigInt),
 					new SqlParameter("@types", SqlDbType.Int),
-					new SqlParameter("@typesName", SqlDbType.NVarChar),
+					new SqlParameter("@typesName", SqlDbType.NVarChar,100),
 					new SqlParameter("@myMoney", SqlDbType.BigInt),
 					new SqlParameter("@getMoney", SqlDbType.BigInt),
 					new SqlParameter("@state", SqlDbType.Int),
@@ -314,12 +314,12 @@ namespace BralaRia.ClassManager.DAL
 			strSql.Append("exec UP_GetRecordByPage @tblName,@fldName,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
 			SqlParameter[] parameters = {
 					new SqlParameter("@tblName", SqlDbType.VarChar),
-					new SqlParameter("@fldName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar, 255),
 					new SqlParameter("@PageSize", SqlDbType.Int),
 					new SqlParameter("@PageIndex", SqlDbType.Int),
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
-					new SqlParameter("@strWhere", SqlDbType.VarChar),
+					new SqlParameter("@strWhere", SqlDbType.VarChar,1000),
 					};
 			parameters[0].Value = "wap2_games_quankunUser";
 			parameters[1].Value = "hangbiaoshi";
@@ -340,15 +340,15 @@ namespace BralaRia.ClassManager.DAL
 			strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
 			SqlParameter[] parameters = {
 					new SqlParameter("@tblName", SqlDbType.VarChar),
-					new SqlParameter("@fldName", SqlDbType.VarChar),
-					new SqlParameter("@OrderfldName", SqlDbType.VarChar),
-					new SqlParameter("@StatfldName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar, 255),
+					new SqlParameter("@OrderfldName", SqlDbType.VarChar, 255),
+					new SqlParameter("@StatfldName", SqlDbType.VarChar, 255),
 					new SqlParameter("@TotalCount", SqlDbType.Int),
 					new SqlParameter("@PageSize", SqlDbType.Int),
 					new SqlParameter("@PageIndex", SqlDbType.Int),
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
-					new SqlParameter("@strWhere", SqlDbType.VarChar),
+					new SqlParameter("@strWhere", SqlDbType.VarChar,1000),
 					};
 			parameters[0].Value = "wap2_games_quankunUser";
 			parameters[1].Value = ShowFldName;
@@ -374,15 +374,15 @@ namespace BralaRia.ClassManager.DAL
 			strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
 			SqlParameter[] parameters = {
 					new SqlParameter("@tblName", SqlDbType.VarChar),
-					new SqlParameter("@fldName", SqlDbType.VarChar),
-					new SqlParameter("@OrderfldName", SqlDbType.VarChar),
-					new SqlParameter("@StatfldName", SqlDbType.VarChar),
+					new SqlParameter("@fldName", SqlDbType.VarChar, 255),
+					new SqlParameter("@OrderfldName", SqlDbType.VarChar, 255),
+					new SqlParameter("@StatfldName", SqlDbType.VarChar, 255),
 					new SqlParameter("@TotalCount", SqlDbType.Int),
 					new SqlParameter("@PageSize", SqlDbType.Int),
 					new SqlParameter("@PageIndex", SqlDbType.Int),
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
-					new SqlParameter("@strWhere", SqlDbType.VarChar)			};
+					new SqlParameter("@strWhere", SqlDbType.VarChar,1000)			};
 			parameters[0].Value = "wap2_games_quankunUser";
 			parameters[1].Value = ShowFldName;
 			parameters[2].Value = OrderfldName;

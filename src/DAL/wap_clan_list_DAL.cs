@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using BralaRia.ClassManager.IDAL;
 using BralaRia.ClassManager.ExUtility;
 using System.Collections.Generic;
 namespace BralaRia.ClassManager.DAL

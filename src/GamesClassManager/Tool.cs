@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using BralaRia.ClassManager.DBUtility;
 using BralaRia.ClassManager.Tool;
 
 namespace GamesClassManager
@@ -1117,13 +1116,13 @@ namespace GamesClassManager
                 {
                     return true;
                 }
-                // The grouped plays (typeid 4 and 13) try a second time with the picks in the
-                // order they were entered, nonempty parts only, each followed by a comma.
+                // The grouped plays (typeid 4 and 13) try a second time with the picks in
+                // reverse order, nonempty parts only, each followed by a comma.
                 ball = nums.Split(',');   //获取反序的选中数值
                 tempball = "";
-                // Walking backwards while prepending keeps the original order, so "03,07" rebuilds
-                // as "03,07," rather than reversing.
-                for(int i=ball.Length-1;i>=0;i--)
+                // Walking forwards while prepending reverses the order, so "03,07" rebuilds
+                // as "07,03,".
+                for(int i=0;i<ball.Length;i++)
                 {
                     if(ball[i]!="")
                     {
@@ -1181,7 +1180,7 @@ namespace GamesClassManager
                 }
                 ball = nums.Split(',');   //获取反序的选中数值
                 tempball = "";
-                for (int i = ball.Length - 1; i >= 0; i--)
+                for (int i = 0; i < ball.Length; i++)
                 {
                     if (ball[i] != "")
                     {
