@@ -349,7 +349,7 @@ namespace BralaRia.ClassManager.DAL
                     model.userid = long.Parse(row["userid"].ToString());
                 }
                 model.nickName = row["nickName"].ToString();
-                model.content = row["content"].ToString().Replace("[", "］").Replace("]", "］");
+                model.content = row["content"].ToString().Replace("[", "［").Replace("]", "］");
                 if (row["addtime"].ToString() != "")
                 {
                     model.addtime = DateTime.Parse(row["addtime"].ToString());
