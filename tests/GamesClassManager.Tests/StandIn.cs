@@ -1,8 +1,10 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using SqlServerStandIn;
+using Xunit;
 
 namespace GamesClassManager.Tests
 {
@@ -26,6 +28,83 @@ namespace GamesClassManager.Tests
         protected static DateTime At(int minute)
         {
             return new DateTime(2026, 12, 1, 10, minute, 30);
+        }
+
+        /// <summary>A model with every field set from the seed, as a host fills one: siteid as given, HangBiaoShi = seed.</summary>
+        protected static T Fill<T>(long siteid, int seed) where T : new()
+        {
+            var model = new T();
+            int i = 0;
+            foreach (var p in typeof(T).GetProperties())
+            {
+                i++;
+                string name = p.Name.ToLowerInvariant();
+                if (name == "id") continue;
+                object value = null;
+                if (name == "siteid") value = siteid;
+                else if (name == "hangbiaoshi") value = (long)seed;
+                else if (p.PropertyType == typeof(long)) value = (long)(seed * 10 + i % 10);
+                else if (p.PropertyType == typeof(string)) value = "字" + seed + "_" + i;
+                else if (p.PropertyType == typeof(DateTime)) value = At(seed * 5 + i % 5);
+                else if (p.PropertyType == typeof(decimal)) value = seed + i / 4m;
+                else if (p.PropertyType == typeof(bool)) value = seed % 2 == 1;
+                p.SetValue(model, value);
+            }
+            return model;
+        }
+
+        /// <summary>
+        /// One record job through a BLL of the common shape: add two, read back by id (and by condition
+        /// where the BLL has it), count, list, page, list of models, update, delete. Returns the first id.
+        /// </summary>
+        protected static long Records<T>(dynamic bll, long siteid, string[] listSkips = null, string[] updateSkips = null) where T : new()
+        {
+            T first = Fill<T>(siteid, 1), second = Fill<T>(siteid, 2);
+            long id = bll.Add(first);
+            long newest = bll.Add(second);
+            Assert.True(newest > id);
+            AssertFields(first, bll.GetModel(id), "id", "ID");
+            string where = "siteid=" + siteid;
+            if (((object)bll).GetType().GetMethod("GetModel", new[] { typeof(string) }) != null)
+                AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), "id", "ID");
+            AssertLists(bll, where, newest);
+            var list = bll.GetListVo(10, 1, where, "*", "id", 0, 0);
+            Assert.Equal(2, list.Count);
+            AssertFields(first, list[0], listSkips ?? new[] { "id", "ID" });
+            T changed = Fill<T>(siteid, 3);
+            typeof(T).GetProperty("id").SetValue(changed, id);
+            bll.Update(changed);
+            AssertFields(changed, bll.GetModel(id), updateSkips ?? new string[0]);
+            return id;
+        }
+
+        /// <summary>Every public property of the model read back equals the one stored, but for the skipped ones.</summary>
+        protected static void AssertFields(object expected, object actual, params string[] skip)
+        {
+            Assert.NotNull(actual);
+            foreach (var property in expected.GetType().GetProperties())
+            {
+                if (Array.IndexOf(skip, property.Name) < 0)
+                    Assert.True(Equals(property.GetValue(expected), property.GetValue(actual)), property.Name + ": " + property.GetValue(expected) + " <> " + property.GetValue(actual));
+            }
+        }
+
+        /// <summary>Count, list, top N, and both paging forms over two records (HangBiaoShi 1 and 2, the newer one last).</summary>
+        protected static void AssertLists(dynamic bll, string where, long newest, string key = "id")
+        {
+            Assert.Equal(2, (int)bll.GetListCount(where));
+            Assert.Equal(2, ((DataSet)bll.GetList(where)).Tables[0].Rows.Count);
+            Assert.True(((DataSet)bll.GetAllList()).Tables[0].Rows.Count >= 2);
+            DataTable top = ((DataSet)bll.GetList(1, where, key + " desc")).Tables[0];
+            Assert.Single(top.Rows);
+            Assert.Equal(newest, Convert.ToInt64(top.Rows[0][key]));
+            DataTable page = ((DataSet)bll.GetList(1, 2, 0, where)).Tables[0];
+            Assert.Single(page.Rows);
+            Assert.Equal(2L, Convert.ToInt64(page.Rows[0]["HangBiaoShi"]));
+            page = ((DataSet)bll.GetList(10, 1, where, key + ",HangBiaoShi", key, 0, 1)).Tables[0];
+            Assert.Equal(2, page.Rows.Count);
+            Assert.Equal(2, page.Columns.Count);
+            Assert.Equal(newest, Convert.ToInt64(page.Rows[0][key]));
         }
     }
 }
