@@ -25,6 +25,20 @@ namespace GamesClassManager.Tests
             _ = Server.Value;
         }
 
+        /// <summary>A row of the host site's user table, which the views join.</summary>
+        protected static void AddUser(long userid, string nickname, string idname)
+        {
+            using (var connection = new SqlConnection(ConfigurationManager.AppSettings[Instance]))
+            using (var command = new SqlCommand("insert into [user](userid,nickname,idname) values(@userid,@nickname,@idname)", connection))
+            {
+                command.Parameters.AddWithValue("@userid", userid);
+                command.Parameters.AddWithValue("@nickname", nickname);
+                command.Parameters.AddWithValue("@idname", idname);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
         protected static DateTime At(int minute)
         {
             return new DateTime(2026, 12, 1, 10, minute, 30);
@@ -39,7 +53,7 @@ namespace GamesClassManager.Tests
             {
                 i++;
                 string name = p.Name.ToLowerInvariant();
-                if (name == "id") continue;
+                if (name == "id" || name == "idname" || name == "passtime") continue;
                 object value = null;
                 if (name == "siteid") value = siteid;
                 else if (name == "hangbiaoshi") value = (long)seed;
@@ -57,24 +71,25 @@ namespace GamesClassManager.Tests
         /// One record job through a BLL of the common shape: add two, read back by id (and by condition
         /// where the BLL has it), count, list, page, list of models, update, delete. Returns the first id.
         /// </summary>
-        protected static long Records<T>(dynamic bll, long siteid, string[] listSkips = null, string[] updateSkips = null) where T : new()
+        protected static long Records<T>(dynamic bll, long siteid, string[] listSkips = null, string[] updateSkips = null, Func<long, object> get = null, string key = "id") where T : new()
         {
+            Func<long, object> read = get ?? (x => (object)bll.GetModel(x));
             T first = Fill<T>(siteid, 1), second = Fill<T>(siteid, 2);
             long id = bll.Add(first);
             long newest = bll.Add(second);
             Assert.True(newest > id);
-            AssertFields(first, bll.GetModel(id), "id", "ID");
+            AssertFields(first, read(id), key);
             string where = "siteid=" + siteid;
             if (((object)bll).GetType().GetMethod("GetModel", new[] { typeof(string) }) != null)
-                AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), "id", "ID");
-            AssertLists(bll, where, newest);
-            var list = bll.GetListVo(10, 1, where, "*", "id", 0, 0);
+                AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), key);
+            AssertLists(bll, where, newest, key);
+            var list = bll.GetListVo(10, 1, where, "*", key, 0, 0);
             Assert.Equal(2, list.Count);
-            AssertFields(first, list[0], listSkips ?? new[] { "id", "ID" });
+            AssertFields(first, list[0], listSkips ?? new[] { key });
             T changed = Fill<T>(siteid, 3);
-            typeof(T).GetProperty("id").SetValue(changed, id);
+            typeof(T).GetProperty(key).SetValue(changed, id);
             bll.Update(changed);
-            AssertFields(changed, bll.GetModel(id), updateSkips ?? new string[0]);
+            AssertFields(changed, read(id), updateSkips ?? new string[0]);
             return id;
         }
 

@@ -1,0 +1,129 @@
+using System;
+using BralaRia.ClassManager.BLL;
+using BralaRia.ClassManager.Model;
+using Xunit;
+
+namespace GamesClassManager.Tests
+{
+    public class LotteryTests : DbTest
+    {
+        /// <summary>These list readers leave HangBiaoShi out.</summary>
+        static readonly string[] ListSkipsHangBiaoShi = { "id", "HangBiaoShi" };
+
+        [Fact]
+        public void MarkSix()
+        {
+            var bll = new wap2_games_MarkSix_BLL(Instance);
+            long id = Records<wap2_games_MarkSix_Model>(bll, 301, ListSkipsHangBiaoShi, get: x => bll.GetModel(301, x));
+            bll.Delete(301, id);
+            Assert.Null(bll.GetModel(301, id));
+        }
+
+        [Fact]
+        public void MarkSixBet()
+        {
+            var bll = new wap2_games_MarkSix_bet_BLL(Instance);
+            long id = Records<wap2_games_MarkSix_bet_Model>(bll, 302, ListSkipsHangBiaoShi, get: x => bll.GetModel(302, x));
+            var changed = Fill<wap2_games_MarkSix_bet_Model>(302, 3);
+            var second = Fill<wap2_games_MarkSix_bet_Model>(302, 2);
+            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=302"));
+            Assert.Equal(2, bll.GetListVo_ALL("siteid=302").Count);
+            AssertWinList(bll, 302, id, "hangbiaoshi");
+            bll.Delete(302, id);
+            Assert.Null(bll.GetModel(302, id));
+        }
+
+        [Fact]
+        public void HappyTen()
+        {
+            var bll = new wap2_games_happyTen_BLL(Instance);
+            long id = Records<wap2_games_happyTen_Model>(bll, 303, ListSkipsHangBiaoShi, get: x => bll.GetModel(303, x));
+            bll.Delete(303, id);
+            Assert.Null(bll.GetModel(303, id));
+        }
+
+        [Fact]
+        public void HappyTenBet()
+        {
+            var bll = new wap2_games_happyTen_bet_BLL(Instance);
+            long id = Records<wap2_games_happyTen_bet_Model>(bll, 304, ListSkipsHangBiaoShi, get: x => bll.GetModel(304, x));
+            var changed = Fill<wap2_games_happyTen_bet_Model>(304, 3);
+            var second = Fill<wap2_games_happyTen_bet_Model>(304, 2);
+            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=304"));
+            Assert.Equal(2, bll.GetListVo_ALL("siteid=304").Count);
+            AssertWinList(bll, 304, id, "hangbiaoshi");
+            bll.Delete(304, id);
+            Assert.Null(bll.GetModel(304, id));
+        }
+
+        [Fact]
+        public void WaBao()
+        {
+            var bll = new wap2_games_waBao_BLL(Instance);
+            long id = Records<wap2_games_waBao_Model>(bll, 305, ListSkipsHangBiaoShi, get: x => bll.GetModel(305, x));
+            Assert.Equal(0, bll.GetPassCount("305"));
+            var draw = Fill<wap2_games_waBao_Model>(305, 4);
+            draw.ball8 = "豹";
+            draw.OpenTime = DateTime.Now.AddMinutes(-90);
+            bll.Add(draw);
+            bll.Add(Fill<wap2_games_waBao_Model>(305, 5));
+            bll.Add(Fill<wap2_games_waBao_Model>(305, 6));
+            Assert.InRange(bll.GetPassTime("305"), 89, 91);
+            Assert.Equal(2, bll.GetPassCount("305"));
+            bll.Delete(305, id);
+            Assert.Null(bll.GetModel(305, id));
+        }
+
+        [Fact]
+        public void WaBaoBet()
+        {
+            var bll = new wap2_games_waBao_bet_BLL(Instance);
+            long id = Records<wap2_games_waBao_bet_Model>(bll, 306, ListSkipsHangBiaoShi, get: x => bll.GetModel(306, x));
+            var changed = Fill<wap2_games_waBao_bet_Model>(306, 3);
+            var second = Fill<wap2_games_waBao_bet_Model>(306, 2);
+            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=306"));
+            Assert.Equal(2, bll.GetListVo_ALL("siteid=306").Count);
+            AssertWinList(bll, 306, id, "hangbiaoshi");
+            bll.Delete(306, id);
+            Assert.Null(bll.GetModel(306, id));
+        }
+
+        [Fact]
+        public void Lucky28()
+        {
+            var bll = new wap2_games_lucky28_BLL(Instance);
+            long id = Records<wap2_games_lucky28_Model>(bll, 307);
+            bll.Delete(id);
+            Assert.Null(bll.GetModel(id));
+        }
+
+        [Fact]
+        public void Lucky28User()
+        {
+            var bll = new wap2_games_lucky28User_BLL(Instance);
+            long id = Records<wap2_games_lucky28User_Model>(bll, 308);
+            long money = Fill<wap2_games_lucky28User_Model>(308, 3).myMoney + Fill<wap2_games_lucky28User_Model>(308, 2).myMoney;
+            Assert.Equal(money, bll.GetListCount_Money("siteid=308"));
+            Assert.Equal(money, bll.GetTotalMoneyCount("siteid=308"));
+            Assert.Equal(0, bll.GetTotalMoneyCount("siteid=-308"));
+            bll.Delete(id);
+            Assert.Null(bll.GetModel(id));
+        }
+
+        /// <summary>The win list holds the paid-out bets (state 2) with the player's idname from the host's user table.</summary>
+        static void AssertWinList(dynamic bll, long siteid, long id, string order)
+        {
+            Assert.Null(bll.GetListVo_Win(10, 1, "siteid=" + siteid + " and state=2", "*", order, 0, 0));
+            dynamic bet = bll.GetModel(siteid, id);
+            bet.state = 2;
+            bet.userid = siteid * 100 + 1;
+            bll.Update(bet);
+            AddUser(bet.userid, "用户" + siteid, "id" + bet.userid);
+            var wins = bll.GetListVo_Win(10, 1, "siteid=" + siteid, "*", order, 0, 0);
+            Assert.Single(wins);
+            Assert.Equal("id" + bet.userid, wins[0].idname);
+            Assert.Equal(bet.nickname, wins[0].nickname);
+            Assert.Equal(bet.num, wins[0].num);
+        }
+    }
+}
