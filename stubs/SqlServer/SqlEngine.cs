@@ -171,6 +171,11 @@ namespace SqlServerStandIn
                         result.Columns.Add(Describe(reader.GetName(i), reader.GetDataTypeName(i), raw.Select(r => r[i]).FirstOrDefault(v => !(v is DBNull))));
                     foreach (object[] row in raw)
                         result.Rows.Add(row.Select((v, i) => v is DBNull ? null : ConvertValue(result.Columns[i], v)).ToArray());
+                    // SQLite gives the declared type without its precision and scale: a decimal column
+                    // takes the largest scale among its values
+                    for (int i = 0; i < result.Columns.Count; i++)
+                        if (result.Columns[i].Type == ColumnType.Decimal)
+                            result.Columns[i].Scale = (byte)result.Rows.Select(r => r[i] == null ? 0 : Math.Min(10, (int)((decimal.GetBits((decimal)r[i])[3] >> 16) & 0xFF))).DefaultIfEmpty(0).Max();
                     result.RowCount = raw.Count;
                     return result;
                 }
@@ -189,10 +194,8 @@ namespace SqlServerStandIn
             else if (type.Contains("bit")) column.Type = ColumnType.Bit;
             else if (type.Contains("decimal") || type.Contains("numeric") || type.Contains("money"))
             {
-                Match m = Regex.Match(type, @"\((\d+)\s*(?:,\s*(\d+))?\)");
                 column.Type = ColumnType.Decimal;
-                column.Precision = m.Success ? byte.Parse(m.Groups[1].Value) : (byte)18;
-                column.Scale = m.Success && m.Groups[2].Success ? byte.Parse(m.Groups[2].Value) : type.Contains("money") ? (byte)4 : (byte)0;
+                column.Precision = 38;
             }
             else if (type.Contains("date")) column.Type = ColumnType.DateTime;
             else if (type.Contains("float") || type.Contains("real")) column.Type = ColumnType.Float;

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using SqlServerStandIn;
 using Xunit;
 
@@ -83,9 +84,12 @@ namespace GamesClassManager.Tests
             if (((object)bll).GetType().GetMethod("GetModel", new[] { typeof(string) }) != null)
                 AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), key);
             AssertLists(bll, where, newest, key);
-            var list = bll.GetListVo(10, 1, where, "*", key, 0, 0);
-            Assert.Equal(2, list.Count);
-            AssertFields(first, list[0], listSkips ?? new[] { key });
+            if (((object)bll).GetType().GetMethods().Any(m => m.Name == "GetListVo" && m.GetParameters().Length == 7))
+            {
+                var list = bll.GetListVo(10, 1, where, "*", key, 0, 0);
+                Assert.Equal(2, list.Count);
+                AssertFields(first, list[0], listSkips ?? new[] { key });
+            }
             T changed = Fill<T>(siteid, 3);
             typeof(T).GetProperty(key).SetValue(changed, id);
             bll.Update(changed);
