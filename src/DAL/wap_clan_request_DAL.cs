@@ -42,7 +42,7 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@userid", SqlDbType.Int),
 					new SqlParameter("@doid", SqlDbType.Int),
 					new SqlParameter("@clan_id", SqlDbType.Int),
-					new SqlParameter("@request_state", SqlDbType.TinyInt),
+					new SqlParameter("@request_state", SqlDbType.Int),
 					new SqlParameter("@request_message", SqlDbType.NVarChar),
 					new SqlParameter("@request_time", SqlDbType.DateTime),
 					new SqlParameter("@request_type", SqlDbType.TinyInt),
@@ -89,7 +89,7 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@userid", SqlDbType.Int),
 					new SqlParameter("@doid", SqlDbType.Int),
 					new SqlParameter("@clan_id", SqlDbType.Int),
-					new SqlParameter("@request_state", SqlDbType.TinyInt),
+					new SqlParameter("@request_state", SqlDbType.Int),
 					new SqlParameter("@request_message", SqlDbType.NVarChar),
 					new SqlParameter("@request_time", SqlDbType.DateTime),
 					new SqlParameter("@request_type", SqlDbType.TinyInt),
@@ -118,7 +118,7 @@ namespace BralaRia.ClassManager.DAL
             strSql.Append("delete from wap_clan_request ");
             strSql.Append(" where request_state=@request_state and id=@id ");
             SqlParameter[] parameters = {
-					new SqlParameter("@request_state", SqlDbType.TinyInt),
+					new SqlParameter("@request_state", SqlDbType.Int),
 					new SqlParameter("@id", SqlDbType.Int)			};
             parameters[0].Value = request_state;
             parameters[1].Value = id;
@@ -137,7 +137,7 @@ namespace BralaRia.ClassManager.DAL
             strSql.Append("select  top 1 id,siteid,userid,doid,clan_id,request_state,request_message,request_time,request_type,HangBiaoShi from wap_clan_request ");
             strSql.Append(" where request_state=@request_state and id=@id ");
             SqlParameter[] parameters = {
-					new SqlParameter("@request_state", SqlDbType.TinyInt),
+					new SqlParameter("@request_state", SqlDbType.Int),
 					new SqlParameter("@id", SqlDbType.Int)			};
             parameters[0].Value = request_state;
             parameters[1].Value = id;

@@ -7,14 +7,12 @@ namespace GamesClassManager.Tests
 {
     public class LotteryTests : DbTest
     {
-        /// <summary>These list readers leave HangBiaoShi out.</summary>
-        static readonly string[] ListSkipsHangBiaoShi = { "id", "HangBiaoShi" };
 
         [Fact]
         public void MarkSix()
         {
             var bll = new wap2_games_MarkSix_BLL(Instance);
-            long id = Records<wap2_games_MarkSix_Model>(bll, 301, ListSkipsHangBiaoShi, get: x => bll.GetModel(301, x));
+            long id = Records<wap2_games_MarkSix_Model>(bll, 301, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(301, x));
             bll.Delete(301, id);
             Assert.Null(bll.GetModel(301, id));
         }
@@ -23,7 +21,7 @@ namespace GamesClassManager.Tests
         public void MarkSixBet()
         {
             var bll = new wap2_games_MarkSix_bet_BLL(Instance);
-            long id = Records<wap2_games_MarkSix_bet_Model>(bll, 302, ListSkipsHangBiaoShi, get: x => bll.GetModel(302, x));
+            long id = Records<wap2_games_MarkSix_bet_Model>(bll, 302, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(302, x));
             var changed = Fill<wap2_games_MarkSix_bet_Model>(302, 3);
             var second = Fill<wap2_games_MarkSix_bet_Model>(302, 2);
             Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=302"));
@@ -37,7 +35,7 @@ namespace GamesClassManager.Tests
         public void HappyTen()
         {
             var bll = new wap2_games_happyTen_BLL(Instance);
-            long id = Records<wap2_games_happyTen_Model>(bll, 303, ListSkipsHangBiaoShi, get: x => bll.GetModel(303, x));
+            long id = Records<wap2_games_happyTen_Model>(bll, 303, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(303, x));
             bll.Delete(303, id);
             Assert.Null(bll.GetModel(303, id));
         }
@@ -46,7 +44,7 @@ namespace GamesClassManager.Tests
         public void HappyTenBet()
         {
             var bll = new wap2_games_happyTen_bet_BLL(Instance);
-            long id = Records<wap2_games_happyTen_bet_Model>(bll, 304, ListSkipsHangBiaoShi, get: x => bll.GetModel(304, x));
+            long id = Records<wap2_games_happyTen_bet_Model>(bll, 304, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(304, x));
             var changed = Fill<wap2_games_happyTen_bet_Model>(304, 3);
             var second = Fill<wap2_games_happyTen_bet_Model>(304, 2);
             Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=304"));
@@ -60,7 +58,7 @@ namespace GamesClassManager.Tests
         public void WaBao()
         {
             var bll = new wap2_games_waBao_BLL(Instance);
-            long id = Records<wap2_games_waBao_Model>(bll, 305, ListSkipsHangBiaoShi, get: x => bll.GetModel(305, x));
+            long id = Records<wap2_games_waBao_Model>(bll, 305, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(305, x));
             Assert.Equal(0, bll.GetPassCount("305"));
             var draw = Fill<wap2_games_waBao_Model>(305, 4);
             draw.ball8 = "豹";
@@ -78,7 +76,7 @@ namespace GamesClassManager.Tests
         public void WaBaoBet()
         {
             var bll = new wap2_games_waBao_bet_BLL(Instance);
-            long id = Records<wap2_games_waBao_bet_Model>(bll, 306, ListSkipsHangBiaoShi, get: x => bll.GetModel(306, x));
+            long id = Records<wap2_games_waBao_bet_Model>(bll, 306, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(306, x));
             var changed = Fill<wap2_games_waBao_bet_Model>(306, 3);
             var second = Fill<wap2_games_waBao_bet_Model>(306, 2);
             Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=306"));

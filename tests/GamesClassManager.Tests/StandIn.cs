@@ -45,8 +45,11 @@ namespace GamesClassManager.Tests
             return new DateTime(2026, 12, 1, 10, minute, 30);
         }
 
+        /// <summary>Fields that some list readers leave out.</summary>
+        protected static readonly string[] ListSkipsHangBiaoShi = { "HangBiaoShi" };
+
         /// <summary>A model with every field set from the seed, as a host fills one: siteid as given, HangBiaoShi = seed.</summary>
-        protected static T Fill<T>(long siteid, int seed) where T : new()
+        protected static T Fill<T>(long siteid, int seed, string[] skips = null) where T : new()
         {
             var model = new T();
             int i = 0;
@@ -54,7 +57,7 @@ namespace GamesClassManager.Tests
             {
                 i++;
                 string name = p.Name.ToLowerInvariant();
-                if (name == "id" || name == "idname" || name == "passtime") continue;
+                if (name == "id" || name == "idname" || name == "passtime" || (skips != null && Array.IndexOf(skips, p.Name) >= 0)) continue;
                 object value = null;
                 if (name == "siteid") value = siteid;
                 else if (name == "hangbiaoshi") value = (long)seed;
@@ -70,30 +73,35 @@ namespace GamesClassManager.Tests
 
         /// <summary>
         /// One record job through a BLL of the common shape: add two, read back by id (and by condition
-        /// where the BLL has it), count, list, page, list of models, update, delete. Returns the first id.
+        /// where the BLL has it), count, list, page, list of models, update. Returns the first id.
+        /// skips: fields that are not the table's (left unset and not compared); whereOfUpdate: a field
+        /// that the update's WHERE holds besides the key, kept as it was.
         /// </summary>
-        protected static long Records<T>(dynamic bll, long siteid, string[] listSkips = null, string[] updateSkips = null, Func<long, object> get = null, string key = "id") where T : new()
+        protected static long Records<T>(dynamic bll, long siteid, string[] skips = null, string[] listSkips = null, Func<long, object> get = null, string key = "id", string whereOfUpdate = null) where T : new()
         {
             Func<long, object> read = get ?? (x => (object)bll.GetModel(x));
-            T first = Fill<T>(siteid, 1), second = Fill<T>(siteid, 2);
+            string[] keep = (skips ?? new string[0]).Concat(new[] { key, "idname", "passTime" }).ToArray();
+            T first = Fill<T>(siteid, 1, skips), second = Fill<T>(siteid, 2, skips);
             long id = bll.Add(first);
             long newest = bll.Add(second);
             Assert.True(newest > id);
-            AssertFields(first, read(id), key);
+            AssertFields(first, read(id), keep);
             string where = "siteid=" + siteid;
             if (((object)bll).GetType().GetMethod("GetModel", new[] { typeof(string) }) != null)
-                AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), key);
+                AssertFields(second, bll.GetModel(where + " and HangBiaoShi=2"), keep);
             AssertLists(bll, where, newest, key);
             if (((object)bll).GetType().GetMethods().Any(m => m.Name == "GetListVo" && m.GetParameters().Length == 7))
             {
                 var list = bll.GetListVo(10, 1, where, "*", key, 0, 0);
                 Assert.Equal(2, list.Count);
-                AssertFields(first, list[0], listSkips ?? new[] { key });
+                AssertFields(first, list[0], keep.Concat(listSkips ?? new string[0]).ToArray());
             }
-            T changed = Fill<T>(siteid, 3);
+            T changed = Fill<T>(siteid, 3, skips);
             typeof(T).GetProperty(key).SetValue(changed, id);
+            if (whereOfUpdate != null)
+                typeof(T).GetProperty(whereOfUpdate).SetValue(changed, typeof(T).GetProperty(whereOfUpdate).GetValue(first));
             bll.Update(changed);
-            AssertFields(changed, read(id), updateSkips ?? new string[0]);
+            AssertFields(changed, read(id), keep);
             return id;
         }
 
