@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using BralaRia.ClassManager.BLL;
 using BralaRia.ClassManager.Model;
 using Xunit;
@@ -47,6 +48,7 @@ namespace GamesClassManager.Tests
 
             bll.Delete(id);
             Assert.Null(bll.GetModel(id));
+            Assert.Throws<SqlException>(() => bll.GetListCount("nosuchcolumn=1"));
             Assert.Equal(1, bll.GetListCount("siteid=101"));
         }
     }

@@ -7,7 +7,6 @@ namespace GamesClassManager.Tests
 {
     public class LotteryTests : DbTest
     {
-
         [Fact]
         public void MarkSix()
         {
@@ -20,15 +19,7 @@ namespace GamesClassManager.Tests
         [Fact]
         public void MarkSixBet()
         {
-            var bll = new wap2_games_MarkSix_bet_BLL(Instance);
-            long id = Records<wap2_games_MarkSix_bet_Model>(bll, 302, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(302, x));
-            var changed = Fill<wap2_games_MarkSix_bet_Model>(302, 3);
-            var second = Fill<wap2_games_MarkSix_bet_Model>(302, 2);
-            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=302"));
-            Assert.Equal(2, bll.GetListVo_ALL("siteid=302").Count);
-            AssertWinList(bll, 302, id, "hangbiaoshi");
-            bll.Delete(302, id);
-            Assert.Null(bll.GetModel(302, id));
+            BetRecords<wap2_games_MarkSix_bet_Model>(new wap2_games_MarkSix_bet_BLL(Instance), 302);
         }
 
         [Fact]
@@ -43,15 +34,7 @@ namespace GamesClassManager.Tests
         [Fact]
         public void HappyTenBet()
         {
-            var bll = new wap2_games_happyTen_bet_BLL(Instance);
-            long id = Records<wap2_games_happyTen_bet_Model>(bll, 304, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(304, x));
-            var changed = Fill<wap2_games_happyTen_bet_Model>(304, 3);
-            var second = Fill<wap2_games_happyTen_bet_Model>(304, 2);
-            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=304"));
-            Assert.Equal(2, bll.GetListVo_ALL("siteid=304").Count);
-            AssertWinList(bll, 304, id, "hangbiaoshi");
-            bll.Delete(304, id);
-            Assert.Null(bll.GetModel(304, id));
+            BetRecords<wap2_games_happyTen_bet_Model>(new wap2_games_happyTen_bet_BLL(Instance), 304);
         }
 
         [Fact]
@@ -75,15 +58,7 @@ namespace GamesClassManager.Tests
         [Fact]
         public void WaBaoBet()
         {
-            var bll = new wap2_games_waBao_bet_BLL(Instance);
-            long id = Records<wap2_games_waBao_bet_Model>(bll, 306, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(306, x));
-            var changed = Fill<wap2_games_waBao_bet_Model>(306, 3);
-            var second = Fill<wap2_games_waBao_bet_Model>(306, 2);
-            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=306"));
-            Assert.Equal(2, bll.GetListVo_ALL("siteid=306").Count);
-            AssertWinList(bll, 306, id, "hangbiaoshi");
-            bll.Delete(306, id);
-            Assert.Null(bll.GetModel(306, id));
+            BetRecords<wap2_games_waBao_bet_Model>(new wap2_games_waBao_bet_BLL(Instance), 306);
         }
 
         [Fact]
@@ -106,6 +81,18 @@ namespace GamesClassManager.Tests
             Assert.Equal(0, bll.GetTotalMoneyCount("siteid=-308"));
             bll.Delete(id);
             Assert.Null(bll.GetModel(id));
+        }
+
+        /// <summary>A bet table's record job, its stake sum (betMoney * num), its full list and its win list.</summary>
+        static void BetRecords<T>(dynamic bll, long siteid) where T : new()
+        {
+            long id = Records<T>((object)bll, siteid, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(siteid, x));
+            dynamic changed = Fill<T>(siteid, 3), second = Fill<T>(siteid, 2);
+            Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=" + siteid));
+            Assert.Equal(2, bll.GetListVo_ALL("siteid=" + siteid).Count);
+            AssertWinList(bll, siteid, id, "hangbiaoshi");
+            bll.Delete(siteid, id);
+            Assert.Null(bll.GetModel(siteid, id));
         }
 
         /// <summary>The win list holds the paid-out bets (state 2) with the player's idname from the host's user table.</summary>
