@@ -510,7 +510,7 @@ namespace BralaRia.ClassManager.DAL
 		/// </summary>
 		public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
 		{
-			return GetPage("wap2_games_TBaList", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+			return GetPage(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
 		}
 
 		#endregion  BasicMethod
@@ -520,7 +520,7 @@ namespace BralaRia.ClassManager.DAL
 		/// </summary>
 		public List<wap2_games_TBaList_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
 		{
-			return ToModelList(GetPage("wap2_games_TBaList", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType));
+			return ToModelList(GetPage(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType));
 		}
 
 		/// <summary>
@@ -543,7 +543,7 @@ namespace BralaRia.ClassManager.DAL
 				strSql.Append(" where " + strWhere);
 			}
 			strSql.Append(" group by p_title)");
-			return ToModelList(GetPage("wap2_games_TBaList", PageSize, PageIndex, strSql.ToString(), ShowFldName, OrderfldName, TotalCount, OrderType));
+			return ToModelList(GetPage(PageSize, PageIndex, strSql.ToString(), ShowFldName, OrderfldName, TotalCount, OrderType));
 		}
 
 		/// <summary>
@@ -577,7 +577,7 @@ namespace BralaRia.ClassManager.DAL
 		/// <summary>
 		/// 调用UP_GetRecordByPageOrder分页
 		/// </summary>
-		private DataSet GetPage(string tblName, long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+		private DataSet GetPage(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
@@ -592,7 +592,7 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
 					new SqlParameter("@strWhere", SqlDbType.VarChar)};
-			parameters[0].Value = tblName;
+			parameters[0].Value = "wap2_games_TBaList";
 			parameters[1].Value = ShowFldName;
 			parameters[2].Value = OrderfldName;
 			parameters[3].Value = "";

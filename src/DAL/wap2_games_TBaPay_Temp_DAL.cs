@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Data.SqlClient;
@@ -356,25 +355,6 @@ namespace BralaRia.ClassManager.DAL
 		/// </summary>
 		public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
 		{
-			return GetPage("wap2_games_TBaPay_Temp", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
-		}
-
-		#endregion  BasicMethod
-
-		/// <summary>
-		/// 封装后的对象的一个分页方法
-		/// </summary>
-		public List<wap2_games_TBaPay_Temp_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
-		{
-			return ToModelList(GetPage("wap2_games_TBaPay_Temp", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType));
-		}
-
-
-		/// <summary>
-		/// 调用UP_GetRecordByPageOrder分页
-		/// </summary>
-		private DataSet GetPage(string tblName, long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
-		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
 			SqlParameter[] parameters = {
@@ -388,7 +368,7 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
 					new SqlParameter("@strWhere", SqlDbType.VarChar)};
-			parameters[0].Value = tblName;
+			parameters[0].Value = "wap2_games_TBaPay_Temp";
 			parameters[1].Value = ShowFldName;
 			parameters[2].Value = OrderfldName;
 			parameters[3].Value = "";
@@ -401,19 +381,6 @@ namespace BralaRia.ClassManager.DAL
 			return DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
 		}
 
-		/// <summary>
-		/// 把数据集转成对象实体列表,无数据时返回null
-		/// </summary>
-		private List<wap2_games_TBaPay_Temp_Model> ToModelList(DataSet ds)
-		{
-			if (ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
-				return null;
-			List<wap2_games_TBaPay_Temp_Model> list = new List<wap2_games_TBaPay_Temp_Model>();
-			foreach (DataRow row in ds.Tables[0].Rows)
-			{
-				list.Add(DataRowToModel(row));
-			}
-			return list;
-		}
+		#endregion  BasicMethod
 	}
 }

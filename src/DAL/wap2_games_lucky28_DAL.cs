@@ -311,7 +311,7 @@ namespace BralaRia.ClassManager.DAL
 		/// </summary>
 		public DataSet GetList(int PageSize, int PageIndex, string strWhere, string ShowFldName, string OrderfldName, int TotalCount, int OrderType)
 		{
-			return GetPage("wap2_games_lucky28", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
+			return GetPage(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType);
 		}
 
 		#endregion  BasicMethod
@@ -321,14 +321,14 @@ namespace BralaRia.ClassManager.DAL
 		/// </summary>
 		public List<wap2_games_lucky28_Model> GetListVo(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
 		{
-			return ToModelList(GetPage("wap2_games_lucky28", PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType));
+			return ToModelList(GetPage(PageSize, PageIndex, strWhere, ShowFldName, OrderfldName, TotalCount, OrderType));
 		}
 
 
 		/// <summary>
 		/// 调用UP_GetRecordByPageOrder分页
 		/// </summary>
-		private DataSet GetPage(string tblName, long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
+		private DataSet GetPage(long PageSize, long PageIndex, string strWhere, string ShowFldName, string OrderfldName, long TotalCount, int OrderType)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("exec UP_GetRecordByPageOrder @tblName,@fldName,@OrderfldName,@StatfldName,@TotalCount,@PageSize,@PageIndex,@IsReCount,@OrderType,@strWhere");
@@ -343,7 +343,7 @@ namespace BralaRia.ClassManager.DAL
 					new SqlParameter("@IsReCount", SqlDbType.Int),
 					new SqlParameter("@OrderType", SqlDbType.Bit),
 					new SqlParameter("@strWhere", SqlDbType.VarChar)};
-			parameters[0].Value = tblName;
+			parameters[0].Value = "wap2_games_lucky28";
 			parameters[1].Value = ShowFldName;
 			parameters[2].Value = OrderfldName;
 			parameters[3].Value = "";

@@ -20,7 +20,7 @@ namespace SqlServerStandIn
             public string Name;
             public ColumnType Type;
             public int Size;
-            public byte Precision, Scale;
+            public byte Scale;
         }
 
         public sealed class StatementResult
@@ -193,10 +193,7 @@ namespace SqlServerStandIn
             else if (type.Contains("int")) { column.Type = ColumnType.Int; column.Size = 4; }
             else if (type.Contains("bit")) column.Type = ColumnType.Bit;
             else if (type.Contains("decimal") || type.Contains("numeric") || type.Contains("money"))
-            {
                 column.Type = ColumnType.Decimal;
-                column.Precision = 38;
-            }
             else if (type.Contains("date")) column.Type = ColumnType.DateTime;
             else if (type.Contains("float") || type.Contains("real")) column.Type = ColumnType.Float;
             else if (sample is long) { column.Type = ColumnType.Int; column.Size = 8; }

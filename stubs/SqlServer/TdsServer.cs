@@ -16,6 +16,7 @@ namespace SqlServerStandIn
         const int PacketSize = 4096;
         static readonly byte[] Collation = { 0x04, 0x08, 0xD0, 0x00, 0x00 }; // Chinese_PRC_CI_AS
         static readonly DateTime BaseDate = new DateTime(1900, 1, 1);
+        const int DecimalLength = 17; // decimal columns go as precision 38
 
         readonly TcpListener _listener;
         readonly SqlEngine _engine;
@@ -370,7 +371,7 @@ namespace SqlServerStandIn
                     case SqlEngine.ColumnType.Float:
                         w.Write((byte)0x6D); w.Write((byte)8); break;
                     case SqlEngine.ColumnType.Decimal:
-                        w.Write((byte)0x6A); w.Write((byte)DecimalLength(column.Precision)); w.Write(column.Precision); w.Write(column.Scale); break;
+                        w.Write((byte)0x6A); w.Write((byte)DecimalLength); w.Write((byte)38); w.Write(column.Scale); break;
                     case SqlEngine.ColumnType.DateTime:
                         w.Write((byte)0x6F); w.Write((byte)8); break;
                     default:
@@ -383,11 +384,6 @@ namespace SqlServerStandIn
                 w.Write((byte)0xD1);
                 for (int i = 0; i < row.Length; i++) WriteValue(w, result.Columns[i], row[i]);
             }
-        }
-
-        static int DecimalLength(byte precision)
-        {
-            return precision <= 9 ? 5 : precision <= 19 ? 9 : precision <= 28 ? 13 : 17;
         }
 
         static void WriteValue(BinaryWriter w, SqlEngine.Column column, object value)
@@ -415,7 +411,7 @@ namespace SqlServerStandIn
                     {
                         if (value == null) { w.Write((byte)0); return; }
                         decimal d = (decimal)value;
-                        int length = DecimalLength(column.Precision);
+                        int length = DecimalLength;
                         var magnitude = new BigInteger(Math.Round(Math.Abs(d) * (decimal)Math.Pow(10, column.Scale)));
                         byte[] bytes = new byte[length - 1];
                         byte[] raw = magnitude.ToByteArray(isUnsigned: true);

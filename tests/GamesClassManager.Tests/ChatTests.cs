@@ -14,7 +14,7 @@ namespace GamesClassManager.Tests
             var bll = new wap2_games_chat_BLL(Instance);
             var first = new wap2_games_chat_Model { siteid = 101, gameEn = "stone", gameCn = "石头", userid = 7, nickName = "张三", content = "你好 [b]", addtime = At(1), ischeck = 0, HangBiaoShi = 1 };
             int id = bll.Add(first);
-            bll.Add(new wap2_games_chat_Model { siteid = 101, gameEn = "war", gameCn = "军团", userid = 8, nickName = "李四", content = "a[b]c", addtime = At(2), ischeck = 1, HangBiaoShi = 2 });
+            int newest = bll.Add(new wap2_games_chat_Model { siteid = 101, gameEn = "war", gameCn = "军团", userid = 8, nickName = "李四", content = "a[b]c", addtime = At(2), ischeck = 1, HangBiaoShi = 2 });
 
             var read = bll.GetModel(id);
             Assert.Equal("张三", read.nickName);
@@ -27,19 +27,12 @@ namespace GamesClassManager.Tests
             bll.Update(read);
             Assert.Equal("改过", bll.GetModel(id).content);
 
-            Assert.Equal(2, bll.GetListCount("siteid=101"));
+            AssertLists(bll, "siteid=101", newest);
+            // Chinese text in a condition, also through the paging procedure's VarChar @strWhere
             Assert.Equal(1, bll.GetListCount("siteid=101 and ischeck=1 and nickName='张三'"));
-            Assert.Equal(2, bll.GetList("siteid=101").Tables[0].Rows.Count);
-            DataTable top = bll.GetList(1, "siteid=101", "id desc").Tables[0];
-            Assert.Single(top.Rows);
-            Assert.Equal("李四", top.Rows[0]["nickName"]);
-
-            DataTable page = bll.GetList(1, 2, 0, "siteid=101").Tables[0];
+            DataTable page = bll.GetList(5, 1, "siteid=101 and nickName='李四'", "id,nickName", "id", 0, 1).Tables[0];
             Assert.Single(page.Rows);
             Assert.Equal("李四", page.Rows[0]["nickName"]);
-            page = bll.GetList(5, 1, "siteid=101 and nickName='李四'", "id,nickName", "id", 0, 1).Tables[0];
-            Assert.Single(page.Rows);
-            Assert.Equal(2, page.Columns.Count);
 
             var list = bll.GetListVo(10, 1, "siteid=101", "*", "id", 0, 0);
             Assert.Equal(2, list.Count);
