@@ -1129,7 +1129,7 @@ namespace GamesClassManager
                          tempball=ball[i]+","+tempball;
                     }
                 }
-                if (balls.IndexOf(tempball) >= 0)
+                if ((balls + ",").IndexOf(tempball) >= 0)
                 {
                     return true;
                 }
@@ -1187,7 +1187,7 @@ namespace GamesClassManager
                         tempball = ball[i] + "," + tempball;
                     }
                 }
-                if (balls.IndexOf(tempball) >= 0)
+                if ((balls + ",").IndexOf(tempball) >= 0)
                 {
                     return true;
                 }

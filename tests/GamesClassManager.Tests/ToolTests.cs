@@ -141,7 +141,7 @@ namespace GamesClassManager.Tests
             Assert.False(Tool.happyTen_isWin("3", "03,20,11", draw));
             // grouped plays win on the picks in either order
             Assert.True(Tool.happyTen_isWin("4", ",07,03", draw));
-            Assert.True(Tool.happyTen_isWin("4", "03,07", draw));
+            Assert.True(Tool.happyTen_isWin("4", "20,05", draw));
             Assert.False(Tool.happyTen_isWin("4", "03,15", draw));
             Assert.True(Tool.happyTen_isWin("5", ",03,11", draw));
             Assert.False(Tool.happyTen_isWin("5", ",11,03", draw));
