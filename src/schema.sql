@@ -628,8 +628,7 @@ create view wap_clan_request_view as
 select r.*, u.nickname, u.idname from wap_clan_request r left join [user] u on u.userid = r.userid
 go
 -- one page of a table: @fldName is the key to order by, @PageIndex counts from 1, @OrderType
--- non-zero orders descending, @strWhere is the condition without 'where', @IsReCount non-zero
--- adds a second result with the count
+-- non-zero orders descending, @strWhere is the condition without 'where'; @IsReCount is unused
 create procedure UP_GetRecordByPage
     @tblName varchar(255),
     @fldName varchar(255),
@@ -641,17 +640,16 @@ create procedure UP_GetRecordByPage
 as
 begin
     set nocount on
-    declare @where varchar(1100)
+    declare @where varchar(1100), @sql varchar(4000)
     set @where = case when ltrim(isnull(@strWhere, '')) <> '' then ' where ' + @strWhere else '' end
-    exec('select * from ' + @tblName + @where + ' order by ' + @fldName + case when @OrderType <> 0 then ' desc' else ' asc' end
-        + ' offset ' + cast((@PageIndex - 1) * @PageSize as varchar(20)) + ' rows fetch next ' + cast(@PageSize as varchar(20)) + ' rows only')
-    if @IsReCount <> 0
-        exec('select count(*) as Total from ' + @tblName + @where)
+    set @sql = 'select * from ' + @tblName + @where + ' order by ' + @fldName + case when @OrderType <> 0 then ' desc' else ' asc' end
+        + ' offset ' + cast((@PageIndex - 1) * @PageSize as varchar(20)) + ' rows fetch next ' + cast(@PageSize as varchar(20)) + ' rows only'
+    exec(@sql)
 end
 go
 -- one page of a table: @fldName the columns to return, @OrderfldName the order columns
--- (comma-separated, each taking @OrderType's direction unless it names its own), @StatfldName
--- unused, @TotalCount the known count (0: count the rows again)
+-- (comma-separated, each taking @OrderType's direction unless it names its own); @StatfldName,
+-- @TotalCount and @IsReCount are unused
 create procedure UP_GetRecordByPageOrder
     @tblName varchar(255),
     @fldName varchar(255) = '*',
@@ -666,7 +664,7 @@ create procedure UP_GetRecordByPageOrder
 as
 begin
     set nocount on
-    declare @where varchar(1100), @order varchar(1000), @dir varchar(5), @col varchar(255), @rest varchar(255)
+    declare @where varchar(1100), @order varchar(1000), @dir varchar(5), @col varchar(255), @rest varchar(255), @sql varchar(4000)
     set @where = case when ltrim(isnull(@strWhere, '')) <> '' then ' where ' + @strWhere else '' end
     set @dir = case when @OrderType <> 0 then ' desc' else ' asc' end
     set @order = ''
@@ -679,15 +677,9 @@ begin
             set @order = @order + case when @order = '' then '' else ',' end + @col
                 + case when @col like '% asc' or @col like '% desc' then '' else @dir end
     end
-    exec('select ' + case when ltrim(isnull(@fldName, '')) = '' then '*' else @fldName end + ' from ' + @tblName + @where
+    set @sql = 'select ' + case when ltrim(isnull(@fldName, '')) = '' then '*' else @fldName end + ' from ' + @tblName + @where
         + ' order by ' + @order
-        + ' offset ' + cast((@PageIndex - 1) * @PageSize as varchar(20)) + ' rows fetch next ' + cast(@PageSize as varchar(20)) + ' rows only')
-    if @IsReCount <> 0
-    begin
-        if @TotalCount > 0
-            select @TotalCount as Total
-        else
-            exec('select count(*) as Total from ' + @tblName + @where)
-    end
+        + ' offset ' + cast((@PageIndex - 1) * @PageSize as varchar(20)) + ' rows fetch next ' + cast(@PageSize as varchar(20)) + ' rows only'
+    exec(@sql)
 end
 go

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server (SQL Server can't be had here): keeps the data in SQLite, loads
-// src/schema.sql, rewrites the T-SQL idioms the library sends and carries out the paging procedures.
+// src/schema.sql and rewrites the T-SQL idioms the library sends. It does the two paging procedures,
+// UP_GetRecordByPage and UP_GetRecordByPageOrder, itself, as src/schema.sql defines them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -79,7 +80,7 @@ namespace SqlServerStandIn
                     {
                         Match exec = Regex.Match(statement, @"^exec(?:ute)?\s+(\w+)\s*(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
                         if (exec.Success)
-                            batch.Statements.AddRange(ExecuteProcedure(exec.Groups[1].Value, exec.Groups[2].Value, parameters));
+                            batch.Statements.Add(ExecuteProcedure(exec.Groups[1].Value, exec.Groups[2].Value, parameters));
                         else
                             batch.Statements.Add(Run(Translate(statement), parameters));
                     }
@@ -92,7 +93,7 @@ namespace SqlServerStandIn
             return batch;
         }
 
-        List<StatementResult> ExecuteProcedure(string name, string argumentText, Dictionary<string, object> parameters)
+        StatementResult ExecuteProcedure(string name, string argumentText, Dictionary<string, object> parameters)
         {
             List<string> names;
             if (!_procedures.TryGetValue(name, out names))
@@ -101,11 +102,8 @@ namespace SqlServerStandIn
             List<string> values = SplitTopLevel(argumentText, ',');
             for (int i = 0; i < values.Count && i < names.Count; i++)
             {
-                string value = values[i].Trim();
                 object argument;
-                if (value.StartsWith("@")) parameters.TryGetValue(value, out argument);
-                else if (value.StartsWith("'")) argument = value.Substring(1, value.Length - 2).Replace("''", "'");
-                else argument = long.Parse(value, CultureInfo.InvariantCulture);
+                parameters.TryGetValue(values[i].Trim(), out argument);
                 arguments[names[i]] = argument;
             }
             Func<string, string> text = key => arguments.ContainsKey(key) ? Convert.ToString(arguments[key], CultureInfo.InvariantCulture) ?? "" : "";
@@ -117,7 +115,7 @@ namespace SqlServerStandIn
             if (name.Equals("UP_GetRecordByPageOrder", StringComparison.OrdinalIgnoreCase))
             {
                 columns = text("fldName").Trim() == "" ? "*" : text("fldName");
-                order = string.Join(",", SplitTopLevel(text("OrderfldName"), ',').Select(c => c.Trim()).Where(c => c != "")
+                order = string.Join(",", text("OrderfldName").Split(',').Select(c => c.Trim()).Where(c => c != "")
                     .Select(c => Regex.IsMatch(c, @"\s(asc|desc)$", RegexOptions.IgnoreCase) ? c : c + direction));
             }
             else
@@ -125,17 +123,9 @@ namespace SqlServerStandIn
                 columns = "*";
                 order = text("fldName") + direction;
             }
-            long size = number("PageSize"), index = Math.Max(1, number("PageIndex"));
-            var results = new List<StatementResult>();
-            results.Add(Run(Translate("select " + columns + " from " + table + where + (order != "" ? " order by " + order : "")
-                + " limit " + size + " offset " + (index - 1) * size), parameters));
-            if (number("IsReCount") != 0)
-            {
-                StatementResult count = Run(Translate("select count(*) as Total from " + table + where), parameters);
-                if (number("TotalCount") > 0) count.Rows[0][0] = number("TotalCount");
-                results.Add(count);
-            }
-            return results;
+            long size = number("PageSize"), index = number("PageIndex");
+            return Run(Translate("select " + columns + " from " + table + where + " order by " + order
+                + " limit " + size + " offset " + (index - 1) * size), parameters);
         }
 
         StatementResult Run(string sql, Dictionary<string, object> parameters)
@@ -188,14 +178,11 @@ namespace SqlServerStandIn
             string type = (declared ?? "").ToLowerInvariant();
             if (type.Contains("char") || type.Contains("text")) column.Type = ColumnType.NVarChar;
             else if (type.Contains("bigint") || type == "integer") { column.Type = ColumnType.Int; column.Size = 8; }
-            else if (type.Contains("smallint")) { column.Type = ColumnType.Int; column.Size = 2; }
             else if (type.Contains("tinyint")) { column.Type = ColumnType.Int; column.Size = 1; }
             else if (type.Contains("int")) { column.Type = ColumnType.Int; column.Size = 4; }
             else if (type.Contains("bit")) column.Type = ColumnType.Bit;
-            else if (type.Contains("decimal") || type.Contains("numeric") || type.Contains("money"))
-                column.Type = ColumnType.Decimal;
+            else if (type.Contains("decimal")) column.Type = ColumnType.Decimal;
             else if (type.Contains("date")) column.Type = ColumnType.DateTime;
-            else if (type.Contains("float") || type.Contains("real")) column.Type = ColumnType.Float;
             else if (sample is long) { column.Type = ColumnType.Int; column.Size = 8; }
             else if (sample is double) column.Type = ColumnType.Float;
             return column;
@@ -237,10 +224,9 @@ namespace SqlServerStandIn
                 Match m = Regex.Match(sql, @"\bdatediff\s*\(", RegexOptions.IgnoreCase);
                 if (!m.Success) return sql;
                 int end = ScopeEnd(sql, m.Index + m.Length);
+                // the library's only unit is n (minutes)
                 List<string> args = SplitTopLevel(sql.Substring(m.Index + m.Length, end - m.Index - m.Length), ',');
-                string unit = args[0].Trim().ToLowerInvariant();
-                int seconds = unit == "s" || unit == "ss" || unit == "second" ? 1 : unit == "hh" || unit == "hour" ? 3600 : unit == "d" || unit == "dd" || unit == "day" ? 86400 : 60;
-                Func<string, string> at = a => "(cast(strftime('%s'," + RewriteDateDiff(a) + ") as integer)/" + seconds + ")";
+                Func<string, string> at = a => "(cast(strftime('%s'," + RewriteDateDiff(a) + ") as integer)/60)";
                 sql = sql.Substring(0, m.Index) + "(" + at(args[2]) + "-" + at(args[1]) + ")" + sql.Substring(end + 1);
             }
         }

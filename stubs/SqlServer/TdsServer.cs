@@ -243,7 +243,6 @@ namespace SqlServerStandIn
                         {
                             case 0: return null;
                             case 1: return (long)r.ReadByte();
-                            case 2: return (long)r.ReadInt16();
                             case 4: return (long)r.ReadInt32();
                             default: return r.ReadInt64();
                         }
@@ -251,15 +250,7 @@ namespace SqlServerStandIn
                 case 0x68: // BITN
                     r.ReadByte();
                     return r.ReadByte() == 0 ? null : (object)(r.ReadByte() != 0);
-                case 0x6D: // FLTN
-                    {
-                        r.ReadByte();
-                        int length = r.ReadByte();
-                        if (length == 0) return null;
-                        return length == 4 ? r.ReadSingle() : r.ReadDouble();
-                    }
-                case 0x6A: // DECIMALN
-                case 0x6C: // NUMERICN
+                case 0x6C: // NUMERICN: SqlClient sends Decimal parameters so
                     {
                         r.ReadByte();
                         r.ReadByte();
@@ -276,19 +267,16 @@ namespace SqlServerStandIn
                         r.ReadByte();
                         int length = r.ReadByte();
                         if (length == 0) return null;
-                        if (length == 4) return BaseDate.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
                         int days = r.ReadInt32();
                         uint ticks = r.ReadUInt32();
                         return BaseDate.AddDays(days).AddMilliseconds(Math.Round(ticks * 10 / 3.0));
                     }
                 case 0xE7: // NVARCHAR
                 case 0xA7: // BIGVARCHAR
-                case 0xEF: // NCHAR
-                case 0xAF: // BIGCHAR
                     {
                         ushort maxLength = r.ReadUInt16();
                         r.ReadBytes(5);
-                        Encoding encoding = (type == 0xE7 || type == 0xEF) ? Encoding.Unicode : Encoding.GetEncoding(936);
+                        Encoding encoding = type == 0xE7 ? Encoding.Unicode : Encoding.GetEncoding(936);
                         if (maxLength != 0xFFFF)
                         {
                             ushort length = r.ReadUInt16();
@@ -301,13 +289,12 @@ namespace SqlServerStandIn
                         return encoding.GetString(bytes.ToArray());
                     }
                 case 0x63: // NTEXT
-                case 0x23: // TEXT
                     {
                         r.ReadUInt32();
                         r.ReadBytes(5);
                         uint length = r.ReadUInt32();
                         if (length == uint.MaxValue) return null;
-                        return (type == 0x63 ? Encoding.Unicode : Encoding.GetEncoding(936)).GetString(r.ReadBytes((int)length));
+                        return Encoding.Unicode.GetString(r.ReadBytes((int)length));
                     }
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
@@ -395,7 +382,6 @@ namespace SqlServerStandIn
                     long n = (long)value;
                     w.Write((byte)column.Size);
                     if (column.Size == 1) w.Write((byte)n);
-                    else if (column.Size == 2) w.Write((short)n);
                     else if (column.Size == 4) w.Write((int)n);
                     else w.Write(n);
                     return;
