@@ -46,10 +46,9 @@ namespace GamesClassManager
                 else
                 {
                     wgrmodel.rankTimes = -1;
-                    // On a loss Money is subtracted, so the caller's sign decides the direction:
-                    // with rankMoney at 300, a Money of -100 raises it to 400 while 100 lowers it
-                    // to 200.
-                    wgrmodel.rankMoney = -Money;
+                    // On a loss the amount lost is subtracted, whether Money carries it as -100
+                    // or as 100, so a loss always lowers rankMoney.
+                    wgrmodel.rankMoney = -Math.Abs(Money);
                 }
                 wgrbll.Add(wgrmodel);
             }
@@ -67,7 +66,7 @@ namespace GamesClassManager
                 else
                 {
                     wgrmodel.rankTimes = wgrmodel.rankTimes - 1;
-                    wgrmodel.rankMoney = wgrmodel.rankMoney - Money;
+                    wgrmodel.rankMoney = wgrmodel.rankMoney - Math.Abs(Money);
                 }
                 wgrbll.Update(wgrmodel);
             }
@@ -279,13 +278,13 @@ namespace GamesClassManager
             char[] add_myTypes = add_myWar.ToCharArray();     //用户的军团三种权重
             StringBuilder sb = new StringBuilder();
             // Only the first three characters of each string are compared, so both arrays need at
-            // least three entries; the banker's string is passed as CheckWarResult's first
-            // argument.
-            sb.Append(CheckWarResult(doit_winTypes[0].ToString(), add_myTypes[0].ToString()));
+            // least three entries; the user's string is passed as CheckWarResult's first
+            // argument, so each round is told from the user's side.
+            sb.Append(CheckWarResult(add_myTypes[0].ToString(), doit_winTypes[0].ToString()));
             sb.Append("&gt;");
-            sb.Append(CheckWarResult(doit_winTypes[1].ToString(), add_myTypes[1].ToString()));
+            sb.Append(CheckWarResult(add_myTypes[1].ToString(), doit_winTypes[1].ToString()));
             sb.Append("&gt;");
-            sb.Append(CheckWarResult(doit_winTypes[2].ToString(), add_myTypes[2].ToString()));
+            sb.Append(CheckWarResult(add_myTypes[2].ToString(), doit_winTypes[2].ToString()));
             if (AllorSin == 0)
             {
                 return sb.ToString();

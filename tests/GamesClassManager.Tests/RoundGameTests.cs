@@ -17,8 +17,8 @@ namespace GamesClassManager.Tests
             Assert.Equal(2, rank.TimesTotal);
             Assert.Equal(200, rank.moneyTotal);
             Assert.Equal(0, rank.rankTimes);
-            Assert.Equal(400, rank.rankMoney);
-            Tool.SaveGamesRank(215, 32, "赵六", "o'war", "0", 50);
+            Assert.Equal(200, rank.rankMoney);
+            Tool.SaveGamesRank(215, 32, "赵六", "o'war", "0", -50);
             rank = new wap2_games_rank_BLL(Instance).GetModel("siteid=215 and userid=32");
             Assert.Equal("当前", rank.gameCn);
             Assert.Equal(-1, rank.rankTimes);

@@ -48,13 +48,14 @@ namespace GamesClassManager.Tests
             Assert.False(Tool.isWarTypeRepeat("123"));
             Assert.Equal("失败", Tool.CheckWarResult("3", "1"));
             Assert.Equal("★获胜★", Tool.CheckWarResult("4", "1"));
-            Assert.Equal("获胜&gt;失败&gt;平局", Tool.GetWarRestult("123", "343", 0));
-            // a mine beating a commander wins outright
-            Assert.Equal("获胜", Tool.GetWarRestult("432", "122", 1));
-            Assert.Equal("失败", Tool.GetWarRestult("321", "211", 1));
+            // the banker's moves first, the user's second; each round is told from the user's side
+            Assert.Equal("失败&gt;获胜&gt;平局", Tool.GetWarRestult("123", "343", 0));
+            // the user's mine beating the banker's commander wins outright
+            Assert.Equal("获胜", Tool.GetWarRestult("122", "432", 1));
+            Assert.Equal("失败", Tool.GetWarRestult("211", "321", 1));
             Assert.Equal("平局", Tool.GetWarRestult("123", "343", 1));
-            Assert.Equal("获胜", Tool.GetWarRestult("111", "112", 1));
-            Assert.Equal("失败", Tool.GetWarRestult("114", "113", 1));
+            Assert.Equal("获胜", Tool.GetWarRestult("112", "111", 1));
+            Assert.Equal("失败", Tool.GetWarRestult("113", "114", 1));
         }
 
         [Fact]
