@@ -421,7 +421,14 @@ namespace BralaRia.ClassManager.DAL
                     {
                         xx.OpenTime = DateTime.Parse(dr["OpenTime"].ToString());
                     }
-                    xx.state = long.Parse(dr["state"].ToString());
+                    if (dr["state"].ToString() != "")
+                    {
+                        xx.state = long.Parse(dr["state"].ToString());
+                    }
+                    if (dr["HangBiaoShi"].ToString() != "")
+                    {
+                        xx.HangBiaoShi = long.Parse(dr["HangBiaoShi"].ToString());
+                    }
                     reVo.Add(xx);
                 }
                 

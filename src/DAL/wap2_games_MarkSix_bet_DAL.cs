@@ -430,6 +430,10 @@ namespace BralaRia.ClassManager.DAL
                 m.GetMoney = long.Parse(dro["GetMoney"].ToString());
                 m.state = long.Parse(dro["state"].ToString());
                 m.attribute = long.Parse(dro["attribute"].ToString());
+                if (dro["HangBiaoShi"].ToString() != "")
+                {
+                    m.HangBiaoShi = long.Parse(dro["HangBiaoShi"].ToString());
+                }
                 vos.Add(m);
             }
             return vos;
@@ -441,8 +445,11 @@ namespace BralaRia.ClassManager.DAL
 		 {
 		    StringBuilder strSql = new StringBuilder();
 			System.Collections.Generic.List<BralaRia.ClassManager.Model.wap2_games_MarkSix_bet_Model> vos=new System.Collections.Generic.List<BralaRia.ClassManager.Model.wap2_games_MarkSix_bet_Model>();
-		    strSql.Append("select * from wap2_games_MarkSix_bet where ");
-			strSql.Append(strWhere);
+		    strSql.Append("select * from wap2_games_MarkSix_bet ");
+			if(strWhere.Trim()!="")
+			{
+				strSql.Append(" where "+strWhere);
+			}
 		    SqlParameter[] parameters = {};
 			DataSet ds=DbHelperSQL.ExecuteDataset(_ConnStr,CommandType.Text,strSql.ToString(),parameters);
 			if(ds==null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count<=0)return null;
@@ -473,6 +480,10 @@ namespace BralaRia.ClassManager.DAL
 				m.GetMoney=long.Parse(dro["GetMoney"].ToString());
 				m.state=long.Parse(dro["state"].ToString());
 				m.attribute=long.Parse(dro["attribute"].ToString());
+				if(dro["HangBiaoShi"].ToString()!="")
+				{
+					m.HangBiaoShi=long.Parse(dro["HangBiaoShi"].ToString());
+				}
 		        vos.Add(m); 
 			 }
 			 return vos; 

@@ -429,8 +429,14 @@ namespace BralaRia.ClassManager.DAL
 				{
 					model.OpenTime=DateTime.Parse(dr["OpenTime"].ToString());
 				}
-				model.state=long.Parse(dr["state"].ToString());
-				
+				if (dr["state"].ToString() != "")
+				{
+					model.state=long.Parse(dr["state"].ToString());
+				}
+				if (dr["HangBiaoShi"].ToString() != "")
+				{
+					model.HangBiaoShi=long.Parse(dr["HangBiaoShi"].ToString());
+				}
 				list.Add(model);
 			}
 			return list;

@@ -397,8 +397,11 @@ namespace BralaRia.ClassManager.DAL
 		{
 			StringBuilder strSql = new StringBuilder();
 			List<wap2_games_happyTen_bet_Model> ListVo = new List<wap2_games_happyTen_bet_Model>();
-			strSql.Append("select * from wap2_games_happyTen_bet where ");
-			strSql.Append(strWhere);
+			strSql.Append("select * from wap2_games_happyTen_bet ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
 			SqlParameter[] parameters = {};
 			DataSet ds = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
 			if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -430,6 +433,10 @@ namespace BralaRia.ClassManager.DAL
 					model.GetMoney = Int64.Parse(dr["GetMoney"].ToString());
 					model.state = Int64.Parse(dr["state"].ToString());
 					model.attribute = Int64.Parse(dr["attribute"].ToString());
+					if (dr["HangBiaoShi"].ToString() != "")
+					{
+						model.HangBiaoShi = Int64.Parse(dr["HangBiaoShi"].ToString());
+					}
 					ListVo.Add(model);
 				}
 			}
@@ -546,6 +553,10 @@ namespace BralaRia.ClassManager.DAL
 					model.GetMoney = Int64.Parse(dr["GetMoney"].ToString());
 					model.state = Int64.Parse(dr["state"].ToString());
 					model.attribute = Int64.Parse(dr["attribute"].ToString());
+					if (dr["HangBiaoShi"].ToString() != "")
+					{
+						model.HangBiaoShi = Int64.Parse(dr["HangBiaoShi"].ToString());
+					}
 					ListVo.Add(model);
 				}
 			}

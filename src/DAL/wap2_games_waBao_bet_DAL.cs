@@ -370,8 +370,11 @@ if(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString()!="")
         {
             StringBuilder strSql = new StringBuilder();
             List<BralaRia.ClassManager.Model.wap2_games_waBao_bet_Model> vos = new List<Model.wap2_games_waBao_bet_Model>();
-            strSql.Append("select * from wap2_games_waBao_bet where ");
-            strSql.Append(strWhere);
+            strSql.Append("select * from wap2_games_waBao_bet ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
             SqlParameter[] parameters = {
 					};
 
@@ -405,6 +408,10 @@ if(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString()!="")
                     model.GetMoney = long.Parse(row["GetMoney"].ToString());
                     model.state = long.Parse(row["state"].ToString());
                     model.attribute = long.Parse(row["attribute"].ToString());
+                    if (row["HangBiaoShi"].ToString() != "")
+                    {
+                        model.HangBiaoShi = long.Parse(row["HangBiaoShi"].ToString());
+                    }
                     vos.Add(model);
                 }
             else return null;
@@ -521,6 +528,10 @@ if(ds.Tables[0].Rows[0]["HangBiaoShi"].ToString()!="")
                     model.GetMoney = long.Parse(row["GetMoney"].ToString());
                     model.state = long.Parse(row["state"].ToString());
                     model.attribute = long.Parse(row["attribute"].ToString());
+                    if (row["HangBiaoShi"].ToString() != "")
+                    {
+                        model.HangBiaoShi = long.Parse(row["HangBiaoShi"].ToString());
+                    }
                     vos.Add(model);
                 }
             else return null;

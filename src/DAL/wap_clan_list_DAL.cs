@@ -524,6 +524,10 @@ namespace BralaRia.ClassManager.DAL
                         model.clan_maxMemberCount = long.Parse(row["clan_maxMemberCount"].ToString());
                     }
                     model.adminstrator = row["adminstrator"].ToString();
+                    if (row["HangBiaoShi"].ToString() != "")
+                    {
+                        model.HangBiaoShi = long.Parse(row["HangBiaoShi"].ToString());
+                    }
                     ModelList.Add(model);
                 }
                 return ModelList;

@@ -379,6 +379,10 @@ namespace BralaRia.ClassManager.DAL
                 }
                 model.nickname = dr["nickname"].ToString();
                 model.idname = dr["idname"].ToString();
+                if (dr["HangBiaoShi"].ToString() != "")
+                {
+                    model.HangBiaoShi = long.Parse(dr["HangBiaoShi"].ToString());
+                }
                 lResultList.Add(model);
             }
             return lResultList;

@@ -343,6 +343,10 @@ namespace BralaRia.ClassManager.DAL
                     Vo.time=DateTime.Parse(Dr["time"].ToString());
                     Vo.type=long.Parse(Dr["type"].ToString());
                     Vo.message=Dr["message"].ToString();
+                    if(Dr["HangBiaoShi"].ToString()!="")
+                    {
+                        Vo.HangBiaoShi=long.Parse(Dr["HangBiaoShi"].ToString());
+                    }
                     Vos.Add(Vo);
                 }
                 return Vos;
@@ -384,6 +388,10 @@ namespace BralaRia.ClassManager.DAL
                     Vo.time=DateTime.Parse(Dr["time"].ToString());
                     Vo.type=long.Parse(Dr["type"].ToString());
                     Vo.message=Dr["message"].ToString();
+                    if(Dr["HangBiaoShi"].ToString()!="")
+                    {
+                        Vo.HangBiaoShi=long.Parse(Dr["HangBiaoShi"].ToString());
+                    }
                     Vos.Add(Vo);
                 }
                 return Vos;

@@ -427,6 +427,10 @@ namespace BralaRia.ClassManager.DAL
                 }
                 model.nickname = dr["nickname"].ToString();
                 model.idname = dr["idname"].ToString();
+                if (dr["HangBiaoShi"].ToString() != "")
+                {
+                    model.HangBiaoShi = long.Parse(dr["HangBiaoShi"].ToString());
+                }
                 listVo.Add(model);
             }
             return listVo;
@@ -478,6 +482,10 @@ namespace BralaRia.ClassManager.DAL
                 }
                 model.nickname = dr["nickname"].ToString();
                 model.idname = dr["idname"].ToString();
+                if (dr["HangBiaoShi"].ToString() != "")
+                {
+                    model.HangBiaoShi = long.Parse(dr["HangBiaoShi"].ToString());
+                }
                 listVo.Add(model);
             }
             return listVo;

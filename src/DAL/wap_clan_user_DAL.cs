@@ -442,6 +442,10 @@ namespace BralaRia.ClassManager.DAL
                 }
                 model.nickname =dr["nickname"].ToString();
                 model.idname =dr["idname"].ToString();
+                if (dr["HangBiaoShi"].ToString() != "")
+                {
+                    model.HangBiaoShi =long.Parse(dr["HangBiaoShi"].ToString());
+                }
                 Listret.Add(model);
             }
             return Listret;
@@ -534,6 +538,10 @@ namespace BralaRia.ClassManager.DAL
                 }
                 model.nickname =dr["nickname"].ToString();
                 model.idname =dr["idname"].ToString();
+                if (dr["HangBiaoShi"].ToString() != "")
+                {
+                    model.HangBiaoShi =long.Parse(dr["HangBiaoShi"].ToString());
+                }
                 Listret.Add(model);
             }
             return Listret;

@@ -11,7 +11,7 @@ namespace GamesClassManager.Tests
         public void Clans()
         {
             var bll = new wap_clan_list_BLL(Instance);
-            long id = Records<wap_clan_list_Model>(bll, 501, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel((int)x));
+            long id = Records<wap_clan_list_Model>(bll, 501, get: x => bll.GetModel((int)x));
             Assert.True(bll.GetModel((int)id).clan_join);
             bll.Delete((int)id);
             Assert.Null(bll.GetModel((int)id));
@@ -22,7 +22,7 @@ namespace GamesClassManager.Tests
         {
             var bll = new wap_clan_pk_BLL(Instance);
             string[] view = { "nickname" };
-            long id = Records<wap_clan_pk_Model>(bll, 502, view, ListSkipsHangBiaoShi, get: x => bll.GetModel((int)x));
+            long id = Records<wap_clan_pk_Model>(bll, 502, view, get: x => bll.GetModel((int)x));
             var fight = bll.GetModel((int)id);
             fight.userid = 50201;
             fight.attacktime = DateTime.Now.AddMinutes(-30);
@@ -40,7 +40,7 @@ namespace GamesClassManager.Tests
         public void FightMessages()
         {
             var bll = new wap_clan_pk_message_BLL(Instance);
-            long id = Records<wap_clan_pk_message_Model>(bll, 503, listSkips: ListSkipsHangBiaoShi, whereOfUpdate: "type", get: x => bll.GetModel((int)bll.GetListVo("select * from wap_clan_pk_message where id=" + x)[0].type, (int)x));
+            long id = Records<wap_clan_pk_message_Model>(bll, 503, whereOfUpdate: "type", get: x => bll.GetModel((int)bll.GetListVo("select * from wap_clan_pk_message where id=" + x)[0].type, (int)x));
             var message = bll.GetModel((int)bll.GetListVo("select * from wap_clan_pk_message where id=" + id)[0].type, (int)id);
             Assert.Null(bll.GetModel((int)message.type + 1, (int)id));
             Assert.Equal(2, bll.GetListVo("select * from wap_clan_pk_message where siteid=503").Count);
@@ -53,7 +53,7 @@ namespace GamesClassManager.Tests
         {
             var bll = new wap_clan_request_BLL(Instance);
             string[] view = { "nickname" };
-            long id = Records<wap_clan_request_Model>(bll, 504, view, ListSkipsHangBiaoShi, whereOfUpdate: "request_state", get: x => bll.GetModel((int)bll.GetModel("id=" + x).request_state, (int)x));
+            long id = Records<wap_clan_request_Model>(bll, 504, view, whereOfUpdate: "request_state", get: x => bll.GetModel((int)bll.GetModel("id=" + x).request_state, (int)x));
             var refused = Fill<wap_clan_request_Model>(504, 4, view);
             refused.request_state = -1;
             refused.userid = 50401;
@@ -84,7 +84,7 @@ namespace GamesClassManager.Tests
         {
             var bll = new wap_clan_user_BLL(Instance);
             string[] view = { "nickname", "clan_name", "clan_memberCount", "clan_maxMemberCount" };
-            long id = Records<wap_clan_user_Model>(bll, 506, view, ListSkipsHangBiaoShi, whereOfUpdate: "clan_id", get: x => bll.GetModel((int)bll.GetModel("id=" + x).clan_id, (int)x));
+            long id = Records<wap_clan_user_Model>(bll, 506, view, whereOfUpdate: "clan_id", get: x => bll.GetModel((int)bll.GetModel("id=" + x).clan_id, (int)x));
             var clan = Fill<wap_clan_list_Model>(506, 1);
             clan.clan_name = "青龙帮";
             clan.clan_memberCount = 2;

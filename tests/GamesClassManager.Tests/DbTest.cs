@@ -45,9 +45,6 @@ namespace GamesClassManager.Tests
             return new DateTime(2026, 12, 1, 10, minute, 30);
         }
 
-        /// <summary>Fields that some list readers leave out.</summary>
-        protected static readonly string[] ListSkipsHangBiaoShi = { "HangBiaoShi" };
-
         /// <summary>A model with every field set from the seed, as a host fills one: siteid as given, HangBiaoShi = seed.</summary>
         protected static T Fill<T>(long siteid, int seed, string[] skips = null) where T : new()
         {
@@ -77,7 +74,7 @@ namespace GamesClassManager.Tests
         /// skips: fields that are not the table's (left unset and not compared); whereOfUpdate: a field
         /// that the update's WHERE holds besides the key, kept as it was.
         /// </summary>
-        protected static long Records<T>(dynamic bll, long siteid, string[] skips = null, string[] listSkips = null, Func<long, object> get = null, string key = "id", string whereOfUpdate = null) where T : new()
+        protected static long Records<T>(dynamic bll, long siteid, string[] skips = null, Func<long, object> get = null, string key = "id", string whereOfUpdate = null) where T : new()
         {
             Func<long, object> read = get ?? (x => (object)bll.GetModel(x));
             string[] keep = (skips ?? new string[0]).Concat(new[] { key, "idname", "passTime" }).ToArray();
@@ -94,7 +91,7 @@ namespace GamesClassManager.Tests
             {
                 var list = bll.GetListVo(10, 1, where, "*", key, 0, 0);
                 Assert.Equal(2, list.Count);
-                AssertFields(first, list[0], keep.Concat(listSkips ?? new string[0]).ToArray());
+                AssertFields(first, list[0], keep);
             }
             T changed = Fill<T>(siteid, 3, skips);
             typeof(T).GetProperty(key).SetValue(changed, id);

@@ -11,7 +11,7 @@ namespace GamesClassManager.Tests
         public void MarkSix()
         {
             var bll = new wap2_games_MarkSix_BLL(Instance);
-            long id = Records<wap2_games_MarkSix_Model>(bll, 301, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(301, x));
+            long id = Records<wap2_games_MarkSix_Model>(bll, 301, get: x => bll.GetModel(301, x));
             bll.Delete(301, id);
             Assert.Null(bll.GetModel(301, id));
         }
@@ -26,7 +26,7 @@ namespace GamesClassManager.Tests
         public void HappyTen()
         {
             var bll = new wap2_games_happyTen_BLL(Instance);
-            long id = Records<wap2_games_happyTen_Model>(bll, 303, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(303, x));
+            long id = Records<wap2_games_happyTen_Model>(bll, 303, get: x => bll.GetModel(303, x));
             bll.Delete(303, id);
             Assert.Null(bll.GetModel(303, id));
         }
@@ -41,7 +41,7 @@ namespace GamesClassManager.Tests
         public void WaBao()
         {
             var bll = new wap2_games_waBao_BLL(Instance);
-            long id = Records<wap2_games_waBao_Model>(bll, 305, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(305, x));
+            long id = Records<wap2_games_waBao_Model>(bll, 305, get: x => bll.GetModel(305, x));
             Assert.Equal(0, bll.GetPassCount("305"));
             var draw = Fill<wap2_games_waBao_Model>(305, 4);
             draw.ball8 = "豹";
@@ -86,10 +86,11 @@ namespace GamesClassManager.Tests
         /// <summary>A bet table's record job, its stake sum (betMoney * num), its full list and its win list.</summary>
         static void BetRecords<T>(dynamic bll, long siteid) where T : new()
         {
-            long id = Records<T>((object)bll, siteid, listSkips: ListSkipsHangBiaoShi, get: x => bll.GetModel(siteid, x));
+            long id = Records<T>((object)bll, siteid, get: x => bll.GetModel(siteid, x));
             dynamic changed = Fill<T>(siteid, 3), second = Fill<T>(siteid, 2);
             Assert.Equal(changed.betMoney * changed.num + second.betMoney * second.num, bll.GetListCount_Money("siteid=" + siteid));
             Assert.Equal(2, bll.GetListVo_ALL("siteid=" + siteid).Count);
+            AssertFields(second, bll.GetListVo_ALL("siteid=" + siteid + " and HangBiaoShi=2")[0], "id", "idname");
             AssertWinList(bll, siteid, id, "hangbiaoshi");
             bll.Delete(siteid, id);
             Assert.Null(bll.GetModel(siteid, id));
