@@ -305,8 +305,7 @@ namespace GamesClassManager
             // the match is lost.
             if (CheckInt_Blank == 2)
             {
-                int CheckInt_Win2 = CheckStrCount(sb.ToString(), "获胜");
-                if (CheckInt_Win2 == 1)   //当只有一局获胜或一局失败则为获胜或失败，当两局一样时为平局
+                if (CheckInt_Win == 1)   //当只有一局获胜或一局失败则为获胜或失败，当两局一样时为平局
                 {
                     return "获胜";
                 }
@@ -478,20 +477,20 @@ namespace GamesClassManager
             {
                 num = "0" + num;
             }
-            Dictionary<string, string> lookings = new Dictionary<string, string>();
-            lookings.Add("龙", keys[39]);
-            lookings.Add("兔", keys[40]);
-            lookings.Add("虎", keys[41]);
-            lookings.Add("牛", keys[42]);
-            lookings.Add("鼠", keys[43]);
-            lookings.Add("猪", keys[44]);
-            lookings.Add("狗", keys[45]);
-            lookings.Add("鸡", keys[46]);
-            lookings.Add("猴", keys[47]);
-            lookings.Add("羊", keys[48]);
-            lookings.Add("马", keys[49]);
-            lookings.Add("蛇", keys[50]);
-            foreach (KeyValuePair<string, string> kv in lookings)
+            Dictionary<string, string> zodiacs = new Dictionary<string, string>();
+            zodiacs.Add("龙", keys[39]);
+            zodiacs.Add("兔", keys[40]);
+            zodiacs.Add("虎", keys[41]);
+            zodiacs.Add("牛", keys[42]);
+            zodiacs.Add("鼠", keys[43]);
+            zodiacs.Add("猪", keys[44]);
+            zodiacs.Add("狗", keys[45]);
+            zodiacs.Add("鸡", keys[46]);
+            zodiacs.Add("猴", keys[47]);
+            zodiacs.Add("羊", keys[48]);
+            zodiacs.Add("马", keys[49]);
+            zodiacs.Add("蛇", keys[50]);
+            foreach (KeyValuePair<string, string> kv in zodiacs)
             {
                 // The number is searched without commas around it, so it matches any place in the
                 // comma-wrapped list where it appears as text; the two-digit padding keeps "5"
@@ -612,21 +611,21 @@ namespace GamesClassManager
             {
                 num = "0" + num;
             }
-            Dictionary<string, string> lookings = new Dictionary<string, string>();
-            lookings.Add("龙", keys[39]);
-            lookings.Add("兔", keys[40]);
-            lookings.Add("虎", keys[41]);
-            lookings.Add("牛", keys[42]);
-            lookings.Add("鼠", keys[43]);
-            lookings.Add("猪", keys[44]);
-            lookings.Add("狗", keys[45]);
-            lookings.Add("鸡", keys[46]);
-            lookings.Add("猴", keys[47]);
-            lookings.Add("羊", keys[48]);
-            lookings.Add("马", keys[49]);
-            lookings.Add("蛇", keys[50]);
+            Dictionary<string, string> zodiacs = new Dictionary<string, string>();
+            zodiacs.Add("龙", keys[39]);
+            zodiacs.Add("兔", keys[40]);
+            zodiacs.Add("虎", keys[41]);
+            zodiacs.Add("牛", keys[42]);
+            zodiacs.Add("鼠", keys[43]);
+            zodiacs.Add("猪", keys[44]);
+            zodiacs.Add("狗", keys[45]);
+            zodiacs.Add("鸡", keys[46]);
+            zodiacs.Add("猴", keys[47]);
+            zodiacs.Add("羊", keys[48]);
+            zodiacs.Add("马", keys[49]);
+            zodiacs.Add("蛇", keys[50]);
             myKey = "";
-            foreach (KeyValuePair<string, string> kv in lookings)
+            foreach (KeyValuePair<string, string> kv in zodiacs)
             {
                 if (("," + kv.Value + ",").IndexOf(num) >= 0) { myKey = kv.Key; break; }
             }
@@ -760,11 +759,11 @@ namespace GamesClassManager
         public static long CountNum(string str)
         {
             // Blank or whitespace-only parts are not counted, so "1,,2, " counts 2.
-            string[] AA = str.Split(',');
+            string[] parts = str.Split(',');
             long count = 0;
-            for (int i = 0; i < AA.Length; i++)
+            for (int i = 0; i < parts.Length; i++)
             {
-                if (AA[i].Trim() != "")
+                if (parts[i].Trim() != "")
                 {
                     count = count + 1;
                 }
@@ -796,11 +795,11 @@ namespace GamesClassManager
         /// <returns></returns>
         public static string waBao_single_double(string ball)
         {
-            string bigs = ",5,7,9,11,13,15,17,";
-            string smalls = ",4,6,8,10,12,14,16,";
+            string singles = ",5,7,9,11,13,15,17,";
+            string doubles = ",4,6,8,10,12,14,16,";
             ball = "," + ball + ",";
-            if (bigs.IndexOf(ball) >= 0) { return "单"; }
-            if (smalls.IndexOf(ball) >= 0) { return "双"; }
+            if (singles.IndexOf(ball) >= 0) { return "单"; }
+            if (doubles.IndexOf(ball) >= 0) { return "双"; }
             return " ";
         }
 
@@ -985,8 +984,8 @@ namespace GamesClassManager
                     // single-digit dice and a single-digit bet, and with triples already ruled out
                     // one character of the bet appears at most twice.
                     string str123 = ball[0] + ball[1] + ball[2];
-                    string str321 = str123.Replace(nums, "");
-                    if (str321.Length == str123.Length - 2)
+                    string strLeft = str123.Replace(nums, "");
+                    if (strLeft.Length == str123.Length - 2)
                     {
                         return true;
                     }
@@ -1050,9 +1049,9 @@ namespace GamesClassManager
         /// <returns></returns>
         public static bool happyTen_isWin(string typeid, string nums, string balls)
         {
-            string[] ball;
+            string[] picks;
             int countIn;
-            string tempball;
+            string reversedPicks;
             if (typeid == "1")
             {
                 // A single-number pick wins when the draw text starts with it, so only the first
@@ -1085,13 +1084,13 @@ namespace GamesClassManager
                 // the drawn numbers and win only on an exact count of 2, 3, 4 or 5; more hits than
                 // that is a loss, so picking extra numbers can never help.
                 balls = "," + balls + ",";
-                ball = nums.Split(',');
+                picks = nums.Split(',');
                 countIn = 0;
-                for (int i = 0; i < ball.Length; i++)
+                for (int i = 0; i < picks.Length; i++)
                 {
                     // Empty parts from leading, trailing or doubled commas in nums are skipped so
                     // they are never counted as hits.
-                    if (ball[i] != "" && balls.IndexOf("," + ball[i] + ",") >= 0)
+                    if (picks[i] != "" && balls.IndexOf("," + picks[i] + ",") >= 0)
                     {
                         countIn++;
                     }
@@ -1117,18 +1116,18 @@ namespace GamesClassManager
                 }
                 // The grouped plays (typeid 4 and 13) try a second time with the picks in
                 // reverse order, nonempty parts only, each followed by a comma.
-                ball = nums.Split(',');   //获取反序的选中数值
-                tempball = "";
+                picks = nums.Split(',');   //获取反序的选中数值
+                reversedPicks = "";
                 // Walking forwards while prepending reverses the order, so "03,07" rebuilds
                 // as "07,03,".
-                for(int i=0;i<ball.Length;i++)
+                for(int i=0;i<picks.Length;i++)
                 {
-                    if(ball[i]!="")
+                    if(picks[i]!="")
                     {
-                         tempball=ball[i]+","+tempball;
+                         reversedPicks=picks[i]+","+reversedPicks;
                     }
                 }
-                if ((balls + ",").IndexOf(tempball) >= 0)
+                if ((balls + ",").IndexOf(reversedPicks) >= 0)
                 {
                     return true;
                 }
@@ -1152,11 +1151,11 @@ namespace GamesClassManager
             else if (typeid == "6")
             {
                 balls = "," + balls + ",";
-                ball = nums.Split(',');
+                picks = nums.Split(',');
                 countIn = 0;
-                for (int i = 0; i < ball.Length; i++)
+                for (int i = 0; i < picks.Length; i++)
                 {
-                    if (ball[i] != "" && balls.IndexOf("," + ball[i] + ",") >= 0)
+                    if (picks[i] != "" && balls.IndexOf("," + picks[i] + ",") >= 0)
                     {
                         countIn++;
                     }
@@ -1177,16 +1176,16 @@ namespace GamesClassManager
                 {
                     return true;
                 }
-                ball = nums.Split(',');   //获取反序的选中数值
-                tempball = "";
-                for (int i = 0; i < ball.Length; i++)
+                picks = nums.Split(',');   //获取反序的选中数值
+                reversedPicks = "";
+                for (int i = 0; i < picks.Length; i++)
                 {
-                    if (ball[i] != "")
+                    if (picks[i] != "")
                     {
-                        tempball = ball[i] + "," + tempball;
+                        reversedPicks = picks[i] + "," + reversedPicks;
                     }
                 }
-                if ((balls + ",").IndexOf(tempball) >= 0)
+                if ((balls + ",").IndexOf(reversedPicks) >= 0)
                 {
                     return true;
                 }
@@ -1210,11 +1209,11 @@ namespace GamesClassManager
             else if (typeid == "15")
             {
                 balls = "," + balls + ",";
-                ball = nums.Split(',');
+                picks = nums.Split(',');
                 countIn = 0;
-                for (int i = 0; i < ball.Length; i++)
+                for (int i = 0; i < picks.Length; i++)
                 {
-                    if (ball[i] != "" && balls.IndexOf("," + ball[i] + ",") >= 0)
+                    if (picks[i] != "" && balls.IndexOf("," + picks[i] + ",") >= 0)
                     {
                         countIn++;
                     }
@@ -1231,11 +1230,11 @@ namespace GamesClassManager
             else if (typeid == "16")
             {
                 balls = "," + balls + ",";
-                ball = nums.Split(',');
+                picks = nums.Split(',');
                 countIn = 0;
-                for (int i = 0; i < ball.Length; i++)
+                for (int i = 0; i < picks.Length; i++)
                 {
-                    if (ball[i] != "" && balls.IndexOf("," + ball[i] + ",") >= 0)
+                    if (picks[i] != "" && balls.IndexOf("," + picks[i] + ",") >= 0)
                     {
                         countIn++;
                     }
