@@ -450,7 +450,7 @@ namespace BralaRia.ClassManager.DAL
         /// </summary>
         public long GetListCount_Money(string strWhere)
         {
-			long n_score = 0;
+			long money = 0;
 			StringBuilder strSql=new StringBuilder();
             strSql.Append("select sum(mymoney) as id");
             strSql.Append(" FROM wap2_games_quankunuser ");
@@ -465,10 +465,10 @@ namespace BralaRia.ClassManager.DAL
 				{
 				if(dr["id"].ToString()!="")
 				{
-					n_score  = long.Parse(dr["id"].ToString());
+					money  = long.Parse(dr["id"].ToString());
 				}
 				}
-   				return  n_score;
+   				return  money;
 			}else{
                 return 0;
 			}

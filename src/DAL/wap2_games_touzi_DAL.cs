@@ -463,7 +463,7 @@ namespace BralaRia.ClassManager.DAL
         {
             StringBuilder strSql=new StringBuilder();
 
-            List<BralaRia.ClassManager.Model.wap2_games_touzi_Model> model = new List<BralaRia.ClassManager.Model.wap2_games_touzi_Model>();
+            List<BralaRia.ClassManager.Model.wap2_games_touzi_Model> list = new List<BralaRia.ClassManager.Model.wap2_games_touzi_Model>();
             strSql.Append("exec UP_GetRecordByPageOrder ");
             strSql.Append("@tblName,");
             strSql.Append("@fldName,");
@@ -498,10 +498,10 @@ namespace BralaRia.ClassManager.DAL
             parameters[8].Value = OrderType;
             parameters[9].Value = strWhere;
 
-            DataSet dt = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
-            if (dt == null || dt.Tables.Count <= 0 || dt.Tables[0].Rows.Count <= 0)
+            DataSet ds = DbHelperSQL.ExecuteDataset(_ConnStr, CommandType.Text, strSql.ToString(), parameters);
+            if (ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
                 return null;
-            foreach (DataRow dr in dt.Tables[0].Rows)
+            foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 BralaRia.ClassManager.Model.wap2_games_touzi_Model tmpModel = new BralaRia.ClassManager.Model.wap2_games_touzi_Model();
                 if (dr["id"].ToString() != "")
@@ -565,9 +565,9 @@ namespace BralaRia.ClassManager.DAL
                 {
                     tmpModel.HangBiaoShi = long.Parse(dr["HangBiaoShi"].ToString());
                 }
-                model.Add(tmpModel);
+                list.Add(tmpModel);
             }
-            return model;
+            return list;
         }
 		#endregion  BasicMethod
     }

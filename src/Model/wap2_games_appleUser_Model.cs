@@ -1,7 +1,6 @@
 namespace BralaRia.ClassManager.Model
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// The same serialization rule applies: the private field names and types are the stored shape,

@@ -1,7 +1,6 @@
 namespace BralaRia.ClassManager.Model
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// With [Serializable], binary serialization stores the private fields by name. Renaming or
